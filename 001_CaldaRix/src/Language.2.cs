@@ -507,8 +507,8 @@ namespace CaldaRix
                 }
                 // The message uses Category_System, so unknown main-window keys are reported under
                 // that category name.
-                string msg = "Can't parse category " + this.Category_System + " at Key name : [" + name + "]";
-                throw new Exception(this.Exception_Title, new Exception(msg));
+                string msg = "Can't parse category " + Category_System + " at Key name : [" + name + "]";
+                throw new Exception(Exception_Title, new Exception(msg));
             }
         }
 
@@ -545,8 +545,8 @@ namespace CaldaRix
                     this.lang_Product_86 = value;
                     return;
                 }
-                string msg = "Can't parse category " + this.Category_Product + " at Key name : [" + name + "]";
-                throw new Exception(this.Exception_Title, new Exception(msg));
+                string msg = "Can't parse category " + Category_Product + " at Key name : [" + name + "]";
+                throw new Exception(Exception_Title, new Exception(msg));
             }
 
         }
@@ -658,8 +658,8 @@ namespace CaldaRix
                     this.lang_Download_Status[4] = value;
                     return;
                 }
-                string msg = "Can't parse category " + this.Category_DownlaodDlg + " at Key name : [" + name + "]";
-                throw new Exception(this.Exception_Title, new Exception(msg));
+                string msg = "Can't parse category " + Category_DownlaodDlg + " at Key name : [" + name + "]";
+                throw new Exception(Exception_Title, new Exception(msg));
             }
         }
 
@@ -707,7 +707,7 @@ namespace CaldaRix
             else
             {
                 string msg = "Can't parse category " + Category_PrefDlg + " at Key name : [" + name + "]";
-                throw new Exception(this.Exception_Title, new Exception(msg));
+                throw new Exception(Exception_Title, new Exception(msg));
             }
         }
 
@@ -737,7 +737,7 @@ namespace CaldaRix
             else
             {
                 string msg = "Can't parse category " + Category_AboutDlg + " at Key name : [" + name + "]";
-                throw new Exception(this.Exception_Title, new Exception(msg));
+                throw new Exception(Exception_Title, new Exception(msg));
             }
         }
 
@@ -783,8 +783,8 @@ namespace CaldaRix
                     this.lang_Config_RFID = value;
                     return;
                 }
-                string msg = "Can't parse category " + this.Category_ConfigDlg + " at Key name : [" + name + "]";
-                throw new Exception(this.Exception_Title, new Exception(msg));
+                string msg = "Can't parse category " + Category_ConfigDlg + " at Key name : [" + name + "]";
+                throw new Exception(Exception_Title, new Exception(msg));
             }
         }
 
@@ -1330,8 +1330,8 @@ namespace CaldaRix
                     this.lang_Sys_FgColor = value;
                     return;
                 }
-                string msg = "Can't parse category " + this.Category_SystemTab + " at Key name : [" + name + "]";
-                throw new Exception(this.Exception_Title, new Exception(msg));
+                string msg = "Can't parse category " + Category_SystemTab + " at Key name : [" + name + "]";
+                throw new Exception(Exception_Title, new Exception(msg));
             }
         }
 

@@ -564,11 +564,11 @@ namespace CaldaRix
             {
                 // The message names the category and the bad key in brackets, so the failing entry
                 // can be found in the language file.
-                string exceptionInfo = "Can't parse category " + this.Category_2DSymbo + " at Key name : [" + name + "]";
+                string exceptionInfo = "Can't parse category " + Category_2DSymbo + " at Key name : [" + name + "]";
                 // The outer exception carries only Exception_Title as its message. The key detail
                 // is in InnerException, so a handler that shows only Message will not reveal which
                 // key failed.
-                throw new Exception(this.Exception_Title, new Exception(exceptionInfo));
+                throw new Exception(Exception_Title, new Exception(exceptionInfo));
             }
         }
 

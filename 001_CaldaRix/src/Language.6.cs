@@ -2,7 +2,6 @@ using System;
 
 using CaldaRix.Properties;
 
-using CaldaRix.Frame;
 
 namespace CaldaRix
 {

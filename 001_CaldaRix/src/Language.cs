@@ -7,7 +7,7 @@ namespace CaldaRix
     /// list. Switching language means replacing these values, so all fields must be filled for each
     /// language.
     /// </summary>
-    public class Language
+    public partial class Language
     {
         #region All module member
         /// <summary>
@@ -494,58 +494,10 @@ namespace CaldaRix
         private string lang_Symbo_More_2DCouponEAN13;
         private string lang_Symbo_More_2DCouponGroupCoupon;
         private string lang_Symbo_More_2DCouponGroupNewDecodeSetting;
-        private string lang_Symbo_More_2DCouponWarnMsg;
 
         // Configure RFID dialog
-        private string lang_RFID_GroupData;
-        private string lang_RFID_ReadUID;
-        private string lang_RFID_ReadData;
-        private string lang_RFID_ReadDataStart;
-        private string lang_RFID_ReadDataMaxLen;
-        private string lang_RFID_UseDelimiter;
-        private string lang_RFID_DelayBeforeReread;
-        private string lang_RFID_GroupWorkMode;
-        private string lang_RFID_WorkModeToggle;
-        private string lang_RFID_WorkModeHybrid;
-        private string lang_RFID_GroupControl;
-        private string lang_RFID_ControlAlways;
-        private string lang_RFID_ControlByESC;
-        private string lang_RFID_ControlSwitchKey;
-        private string lang_RFID_SwitchKeyDisable;
-        private string lang_RFID_GroupReadMode;
-        private string lang_RFID_ReadModeTrigger;
-        private string lang_RFID_ReadModeContinuous;
 
         // Configure wifi tab
-        private string lang_Wifi_GroupWifiSetting;
-        private string lang_Wifi_SSID;
-        private string lang_Wifi_PowerSaving;
-        private string lang_Wifi_GroupIP;
-        private string lang_Wifi_EnableDHCP;
-        private string lang_Wifi_SubnetMask;
-        private string lang_Wifi_Gateway;
-        private string lang_Wifi_DNSServer;
-        private string lang_Wifi_TerminalIP;
-        private string lang_Wifi_LocalName;
-        private string lang_Wifi_GroupSecurity;
-        private string lang_Wifi_SecurityAuth;
-        private string lang_Wifi_OpenSystem;
-        private string lang_Wifi_ShareKey;
-        private string lang_Wifi_WEP;
-        private string lang_Wifi_WEPKeyLen;
-        private string lang_Wifi_WEP64bits;
-        private string lang_Wifi_WEP128bits;
-        private string lang_Wifi_WEPActive;
-        private string lang_Wifi_WEPKey1;
-        private string lang_Wifi_WEPKey2;
-        private string lang_Wifi_WEPKey3;
-        private string lang_Wifi_WEPKey4;
-        private string lang_Wifi_EAP;
-        private string lang_Wifi_EAPIdentity;
-        private string lang_Wifi_EAPPassword;
-        private string lang_Wifi_WPA;
-        private string lang_Wifi_WPA2;
-        private string lang_Wifi_WPA2Passphrase;
 
         // Configure browser tab
         private string lang_Browser_GroupGeneral;

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using System.Diagnostics;
-using Advanced_Settings;
 
 namespace CaldaRix
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CaldaRix.Cipher;
-using CaldaRix.Terminal.TelnetSSH;
-using CaldaRix.Language;
 
 namespace CaldaRix
 {

@@ -186,6 +186,82 @@ namespace CaldaRix
         internal const int PROMPT_MENU_PROMPT_MAX_INPUT_LEN = 20;        
         #endregion
 
+        #region [ Prompt Page ]
+        internal const int PAGE_LINE_MAX = PROMPT_PAGE_MAX_LINE;
+        internal const int PAGE_CHAR_MAX = PROMPT_MSG_MAX_LENGTH;
+        internal const int PAGE_CHAR_USER = PROMPT_MENU_PROMPT_MAX_INPUT_LEN;
+
+        /// <summary>
+        /// The prompt menu pages in their fixed order; each value is the page's row in the
+        /// terminal's prompt menu tables.
+        /// </summary>
+        internal enum PROMPT_PAGE
+        {
+            PROMPT_Page_Main = 0,
+            PROMPT_Page_Utility,
+            PROMPT_Page_Wifi,
+            PROMPT_Page_Security,
+            PROMPT_Page_WEP,
+            PROMPT_Page_EAP,
+            PROMPT_Page_WPA,
+            PROMPT_Page_TCPIP,
+            PROMPT_Page_Browser,
+            PROMPT_Page_Backlight,
+            PROMPT_Page_Download,
+            PROMPT_Page_Battery,
+        }
+        #endregion
+
+        #region [ Browser ]
+        internal enum CSTRUCTSIZE
+        {
+            SIZE_FORMCONFIG = FORMCONF_RESERVED + 1,
+            SIZE_KEYMAPARRAY = BROWSER_KEPMAPARRAY_MAX_LEN,
+            SIZE_HOMEURL = BROWSER_URL_MAX_LEN,
+            SIZE_URLPASSWORD = BROWSER_URL_PASSWORD_MAX_LEN,
+        }
+
+        internal enum TIEM_INFO
+        {
+            TIEM_Home_Page = 0,
+        }
+
+        /// <summary>
+        /// URL lock types: 0 off, 1 on, 2 by password.
+        /// </summary>
+        internal enum DLOCK_TYPE
+        {
+            DLOCK_ALLOW_SCROLLING = 0,
+        }
+
+        /// <summary>
+        /// Input modes, in the order of Lang_Browser_InputModeOption.
+        /// </summary>
+        internal enum IMODE_INFO
+        {
+            IMODE_NumericMode = 0,
+            IMODE_TextMode = 1,
+        }
+
+        /// <summary>
+        /// Key codes of the keys that the browser key map assigns by default.
+        /// </summary>
+        internal enum KeyFuncItemID
+        {
+            ENTER_KEY_INDEX = 13,
+            BACK_KEY_INDEX = 27,
+        }
+
+        /// <summary>
+        /// Browser functions, as indexes into KeyMap_Func_ID.
+        /// </summary>
+        internal enum BrowserViewFuncItemID
+        {
+            Back = KeyMap_FuncName.FUNC_QUIT,
+            Select = KeyMap_FuncName.FUNC_SUBMIT,
+        }
+        #endregion
+
         #region [ Settings Form ] 
         /// <summary>
         /// Each member's value indexes KeyMap_Func_ID; FUNC_NUMS equals its length (28) and must
