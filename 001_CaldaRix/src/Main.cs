@@ -11,7 +11,7 @@ namespace CaldaRix
     {
         #region Declare
         // 메인 메뉴에서 보여줄 모든 제품 목록
-        internal static PRODUCT_E[] SUPPORT_PRODUCT_LIST = new PRODUCT_E[1];
+        internal static PRODUCT_E[] SUPPORT_PRODUCT_LIST = { PRODUCT_E.PRODUCT_82, PRODUCT_E.PRODUCT_86 };
 
         Settings m_settings;        // 프로그램 내에서 사용하는 설정값 열거체
         Config m_ConfigDlg;         // 설정표시 다이얼로그 클래스

@@ -39,7 +39,7 @@ namespace CaldaRix
 				{
 					// Keeps only the file name with its .lng extension. That name is what gets
 					// saved as the language setting.
-					iLastIndex = item.LastIndexOf( "\\" );
+					iLastIndex = item.LastIndexOf( Path.DirectorySeparatorChar );
 					if ( iLastIndex != (-1) )
 					{
 						szFileName = item.Substring( iLastIndex + 1 );
