@@ -37,5 +37,28 @@ namespace CaldaRix.Tests
             Assert.Equal(1, loaded.SettingRFID.WorkMode);
             Assert.Equal((int)product, loaded.SettingHeader.Product);
         }
+
+        [Fact]
+        public void PackedFieldsKeepTheirNeighboursAndRejectWhatDoesNotFit()
+        {
+            Barcode1D code1D = new Barcode1D();
+            code1D.ScanModePort1 = 8;
+            code1D.Port1Redundancy = 3;
+            code1D.EAN128 = 2;
+            code1D.TxMSICheck = 2;
+            code1D.CodabarStartStopChar = 3;
+            code1D.GS1Format_ForGS1DataBarFamily = true;
+            Barcode1D loaded = new Barcode1D(code1D.GetBytes());
+            Assert.Equal(new[] { 8, 3, 2, 2, 3 }, new[] { loaded.ScanModePort1, loaded.Port1Redundancy, loaded.EAN128, loaded.TxMSICheck, loaded.CodabarStartStopChar });
+            Assert.True(loaded.GS1Format_ForGS1DataBarFamily);
+            Assert.Equal(code1D.GetBytes(), loaded.GetBytes());
+
+            RFID rfid = new RFID();
+            rfid.DelayTime = 65279;
+            Assert.Equal(65279, new RFID(rfid.GetBytes()).DelayTime);
+
+            code1D.Port1Redundancy = 4;
+            Assert.Throws<System.OverflowException>(() => code1D.GetBytes());
+        }
     }
 }
