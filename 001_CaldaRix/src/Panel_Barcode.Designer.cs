@@ -134,7 +134,7 @@ namespace CaldaRix
             // 
             this.Group_ReaderSettings.Location = new System.Drawing.Point(8, 60);
             this.Group_ReaderSettings.Name = "Group_ReaderSettings";
-            this.Group_ReaderSettings.Size = new System.Drawing.Size(236, 370);
+            this.Group_ReaderSettings.Size = new System.Drawing.Size(222, 370);
             this.Group_ReaderSettings.TabIndex = 1;
             this.Group_ReaderSettings.TabStop = false;
             this.Group_ReaderSettings.Text = "Group_ReaderSettings";
@@ -142,9 +142,9 @@ namespace CaldaRix
             // Group_Parameters
             // 
             this.Group_Parameters.Controls.Add(this.Panel_Symbology);
-            this.Group_Parameters.Location = new System.Drawing.Point(250, 60);
+            this.Group_Parameters.Location = new System.Drawing.Point(236, 60);
             this.Group_Parameters.Name = "Group_Parameters";
-            this.Group_Parameters.Size = new System.Drawing.Size(374, 370);
+            this.Group_Parameters.Size = new System.Drawing.Size(388, 370);
             this.Group_Parameters.TabIndex = 2;
             this.Group_Parameters.TabStop = false;
             this.Group_Parameters.Text = "Group_Parameters";
@@ -154,7 +154,7 @@ namespace CaldaRix
             this.Panel_Symbology.AutoScroll = true;
             this.Panel_Symbology.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Panel_Symbology.Name = "Panel_Symbology";
-            this.Panel_Symbology.Size = new System.Drawing.Size(368, 349);
+            this.Panel_Symbology.Size = new System.Drawing.Size(382, 349);
             this.Panel_Symbology.TabIndex = 0;
             // 
             // Panel_Barcode

@@ -138,7 +138,7 @@ namespace CaldaRix
 
             ClearControls(Group_ReaderSettings);
             m_ReaderRows = b2D ? ReaderRows2D() : ReaderRows1D();
-            SymboOption.Layout(Group_ReaderSettings, m_ReaderRows, 6, 18, 112, 104, IBaseLanguage, Reader_Row_Changed);
+            SymboOption.Layout(Group_ReaderSettings, m_ReaderRows, -4, 18, 110, 100, IBaseLanguage, Reader_Row_Changed);
 
             m_SymboRows = b2D ? SymbologyRows2D() : SymbologyRows1D();
             SetupSymbologyList();
@@ -157,14 +157,14 @@ namespace CaldaRix
             for (int i = 0; i < m_SymboRows.Count; i++)
             {
                 SymboOption row = m_SymboRows[i];
-                int x = 4 + (i / nRows) * 174;
+                int x = 4 + (i / nRows) * 182;
                 int y = 4 + (i % nRows) * 26;
 
                 if (row.Type == SymboOption.Kind.Check)
                 {
                     CheckBox check = new CheckBox();
                     check.Location = new Point(x, y + 2);
-                    check.Size = new Size(120, 20);
+                    check.Size = new Size(134, 20);
                     check.AutoEllipsis = true;
                     check.Name = row.Name;
                     check.Text = row.Text;
@@ -179,7 +179,7 @@ namespace CaldaRix
                 {
                     Label label = new Label();
                     label.Location = new Point(x, y + 6);
-                    label.Size = new Size(120, 16);
+                    label.Size = new Size(134, 16);
                     label.AutoEllipsis = true;
                     label.Text = row.Text;
                     Panel_Symbology.Controls.Add(label);
@@ -187,8 +187,8 @@ namespace CaldaRix
                 if (row.More != null)
                 {
                     Button more = new Button();
-                    more.Location = new Point(x + 122, y);
-                    more.Size = new Size(48, 24);
+                    more.Location = new Point(x + 136, y);
+                    more.Size = new Size(44, 24);
                     more.Name = "More_" + i;
                     more.Text = IBaseLanguage.Lang_Barcode_More;
                     more.UseVisualStyleBackColor = true;
