@@ -138,7 +138,8 @@ namespace CaldaRix
 
             ClearControls(Group_ReaderSettings);
             m_ReaderRows = b2D ? ReaderRows2D() : ReaderRows1D();
-            SymboOption.Layout(Group_ReaderSettings, m_ReaderRows, -4, 18, 110, 100, IBaseLanguage, Reader_Row_Changed);
+            // The rows take the group's width, which the dialog may have scaled.
+            SymboOption.Layout(Group_ReaderSettings, m_ReaderRows, -4, 18, Group_ReaderSettings.Width - 112, 100, IBaseLanguage, Reader_Row_Changed);
 
             m_SymboRows = b2D ? SymbologyRows2D() : SymbologyRows1D();
             SetupSymbologyList();
@@ -153,18 +154,20 @@ namespace CaldaRix
             ClearControls(Panel_Symbology);
             Panel_Symbology.AutoScrollPosition = new Point(0, 0);
             int nRows = (m_SymboRows.Count + 1) / 2;
+            // Two columns across the panel (less a scroll bar), each a check box and a button
+            int nColumn = (Panel_Symbology.ClientSize.Width - 24) / 2;
 
             for (int i = 0; i < m_SymboRows.Count; i++)
             {
                 SymboOption row = m_SymboRows[i];
-                int x = 4 + (i / nRows) * 182;
+                int x = 4 + (i / nRows) * nColumn;
                 int y = 4 + (i % nRows) * 26;
 
                 if (row.Type == SymboOption.Kind.Check)
                 {
                     CheckBox check = new CheckBox();
                     check.Location = new Point(x, y + 2);
-                    check.Size = new Size(134, 20);
+                    check.Size = new Size(nColumn - 48, 20);
                     check.AutoEllipsis = true;
                     check.Name = row.Name;
                     check.Text = row.Text;
@@ -179,7 +182,7 @@ namespace CaldaRix
                 {
                     Label label = new Label();
                     label.Location = new Point(x, y + 6);
-                    label.Size = new Size(134, 16);
+                    label.Size = new Size(nColumn - 48, 16);
                     label.AutoEllipsis = true;
                     label.Text = row.Text;
                     Panel_Symbology.Controls.Add(label);
@@ -187,7 +190,7 @@ namespace CaldaRix
                 if (row.More != null)
                 {
                     Button more = new Button();
-                    more.Location = new Point(x + 136, y);
+                    more.Location = new Point(x + nColumn - 46, y);
                     more.Size = new Size(44, 24);
                     more.Name = "More_" + i;
                     more.Text = IBaseLanguage.Lang_Barcode_More;
