@@ -51,6 +51,15 @@ namespace CaldaRix
         public Panel_Barcode()
         {
             InitializeComponent();
+            // The dialog scales the panel after the rows are laid out; they are laid out again
+            // to the new width.
+            this.Panel_Symbology.SizeChanged += delegate
+            {
+                if (m_SymboRows != null)
+                {
+                    SetupReaderRows();
+                }
+            };
         }
 
         /// <summary>
