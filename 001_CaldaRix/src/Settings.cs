@@ -263,20 +263,15 @@ namespace CaldaRix
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptDownloadPage[i]);
-                SettingPage.SetPromptPage(11 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage(10 , i, EncodeDest.GetBytes(s) );
             }
 
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptBatteryPage[i]);
-                SettingPage.SetPromptPage(12 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage(11 , i, EncodeDest.GetBytes(s) );
             }
 
-	        for (int i = 0; i < 15; i++)
-	        {
-	            s = EncodeMain.GetString(SettingPage.PromptBatteryPage[i]);
-	            SettingPage.SetPromptPage(12, i, EncodeDest.GetBytes(s));
-	        }
       
 
             //ConfigPromptMsg&CommandMsg
