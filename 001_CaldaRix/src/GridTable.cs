@@ -199,7 +199,7 @@ namespace CaldaRix
         internal string CheckInputLen()
         {
             if (m_Input.Count < m_nMinLen)
-                return m_Lang.Lang_Msg_Grid_TooFewChar1 + m_nMinLen + m_Lang.Lang_Msg_Grid_TooFewChar2;
+                return m_Lang.Lang_Msg_Grid_TooFewChar1 + " " + m_Lang.Lang_Msg_Grid_TooFewChar2;
             if (m_Input.Count > m_nMaxLen)
                 return m_Lang.Lang_Msg_Grid_TooManyChar;
             return null;
