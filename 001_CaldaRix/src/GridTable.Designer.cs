@@ -46,6 +46,7 @@ namespace CaldaRix
             this.Grid_Table.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
+            this.Grid_Table.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.Grid_Table.BackgroundColor = System.Drawing.SystemColors.Control;
             this.Grid_Table.ColumnHeadersVisible = false;
             this.Grid_Table.Location = new System.Drawing.Point(12, 12);
@@ -134,6 +135,7 @@ namespace CaldaRix
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "ASCII";
+            this.Load += new System.EventHandler(this.GridTable_Load);
             ((System.ComponentModel.ISupportInitialize)(this.Grid_Table)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -164,22 +164,26 @@ namespace CaldaRix
                 m_nCount = 95;
             }
 
-            int nRows = (m_nCount + GRID_COLUMNS - 1) / GRID_COLUMNS;
-            int nRowHeight = 22;
             Grid_Table.ColumnCount = GRID_COLUMNS;
-            Grid_Table.RowTemplate.Height = nRowHeight;
             for (int c = 0; c < GRID_COLUMNS; c++)
             {
-                Grid_Table.Columns[c].Width = 32;
                 Grid_Table.Columns[c].SortMode = DataGridViewColumnSortMode.NotSortable;
                 Grid_Table.Columns[c].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             }
-            Grid_Table.RowCount = nRows;
+            Grid_Table.RowCount = (m_nCount + GRID_COLUMNS - 1) / GRID_COLUMNS;
             for (int i = 0; i < m_nCount; i++)
                 Grid_Table.Rows[i / GRID_COLUMNS].Cells[i % GRID_COLUMNS].Value = GetCellText(m_GridType, m_nFirst + i);
+        }
 
-            // The designer size holds 16 rows; the dialog shrinks by the rows not used
-            this.Height -= (GRID_COLUMNS - nRows) * nRowHeight;
+        /// <summary>
+        /// Form load handler: the designer size holds 16 rows, so the dialog shrinks by the
+        /// height the rows leave free
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        private void GridTable_Load(object sender, EventArgs e)
+        {
+            this.Height -= Grid_Table.ClientSize.Height - Grid_Table.Rows.GetRowsHeight(DataGridViewElementStates.None);
         }
 
         /// <summary>
