@@ -183,7 +183,7 @@ namespace CaldaRix
         /// <param name="e">event args</param>
         private void GridTable_Load(object sender, EventArgs e)
         {
-            this.Height -= Grid_Table.ClientSize.Height - Grid_Table.Rows.GetRowsHeight(DataGridViewElementStates.None);
+            this.Height -= Grid_Table.ClientSize.Height - Grid_Table.Rows.GetRowsHeight(DataGridViewElementStates.Visible);
         }
 
         /// <summary>
