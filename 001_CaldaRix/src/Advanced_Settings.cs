@@ -11,17 +11,6 @@ namespace CaldaRix
     /// </summary>
     public partial class Advanced_Settings : Form
     {
-        /// <summary>
-        /// The three preset beep sequences, in the order of Lang_Barcode_Advanced_BeepOptions.
-        /// A sequence is up to five (tone, duration) byte pairs, zero padded to 10 bytes.
-        /// </summary>
-        internal static readonly byte[][] Beep_Preset_Sequences =
-        {
-            new byte[] { 0x28, 0x0A, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 },
-            new byte[] { 0x14, 0x0A, 0x28, 0x0A, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 },
-            new byte[] { 0x0A, 0x0A, 0x00, 0x05, 0x0A, 0x0A, 0x00, 0x05, 0x0A, 0x0A },
-        };
-
         // Length of a beep sequence as edited and compared (the stored buffer has one byte more)
         private const int BEEP_SEQ_LEN = UtilityConst.ADVANCED_BEEPSEQ_MAX_LEN - 1;
         // Prefix and suffix hold at most 9 characters (the tree shows 9)
@@ -56,13 +45,13 @@ namespace CaldaRix
         /// </summary>
         public static int CheckBeepArray(byte[] beepSeq)
         {
-            for (int i = 0; i < Beep_Preset_Sequences.Length; i++)
+            for (int i = 0; i < Advanced_Scan.BeepPresets.Length; i++)
             {
                 int j = 0;
                 for (; j < BEEP_SEQ_LEN; j++)
                 {
                     byte b = (j < beepSeq.Length) ? beepSeq[j] : (byte)0;
-                    if (b != Beep_Preset_Sequences[i][j])
+                    if (b != Advanced_Scan.BeepPresets[i][j])
                     {
                         break;
                     }
@@ -102,7 +91,7 @@ namespace CaldaRix
             foreach (ComboBox combo in new ComboBox[] { Combo_GoodBeep, Combo_ErrorBeep })
             {
                 combo.Items.Clear();
-                for (int i = 0; i < Beep_Preset_Sequences.Length; i++)
+                for (int i = 0; i < Advanced_Scan.BeepPresets.Length; i++)
                 {
                     Utility.AddComboOptions(combo, m_Lang.Lang_Barcode_Advanced_BeepOptions[i]);
                 }
@@ -244,10 +233,10 @@ namespace CaldaRix
             int nIndex = ((ComboBox)sender).SelectedIndex;
             byte[] seq = bGood ? m_GoodBeep : m_ErrorBeep;
 
-            if (nIndex >= 0 && nIndex < Beep_Preset_Sequences.Length)
+            if (nIndex >= 0 && nIndex < Advanced_Scan.BeepPresets.Length)
             {
                 Array.Clear(seq, 0, seq.Length);
-                Array.Copy(Beep_Preset_Sequences[nIndex], seq, BEEP_SEQ_LEN);
+                Array.Copy(Advanced_Scan.BeepPresets[nIndex], seq, BEEP_SEQ_LEN);
                 (bGood ? GridInput_GoodBeep : GridInput_ErrorBeep).Setup(seq, BEEP_SEQ_LEN, GridTable.Grid_Type.Grid_HEX, true, m_Lang);
             }
             EnableControls();
