@@ -107,13 +107,13 @@ namespace CaldaRix.Tests
         [Fact]
         public void CheckBeepArrayFindsPresetsOnly()
         {
-            for (int i = 0; i < Advanced_Settings.Beep_Preset_Sequences.Length; i++)
+            for (int i = 0; i < Advanced_Scan.BeepPresets.Length; i++)
             {
                 byte[] seq = new byte[UtilityConst.ADVANCED_BEEPSEQ_MAX_LEN];
-                Array.Copy(Advanced_Settings.Beep_Preset_Sequences[i], seq, 10);
+                Array.Copy(Advanced_Scan.BeepPresets[i], seq, 10);
                 Assert.Equal(i, Advanced_Settings.CheckBeepArray(seq));
             }
-            byte[] custom = (byte[])Advanced_Settings.Beep_Preset_Sequences[0].Clone();
+            byte[] custom = (byte[])Advanced_Scan.BeepPresets[0].Clone();
             custom[3] = 0x05;
             Assert.True(Advanced_Settings.CheckBeepArray(custom) < 0);
         }
