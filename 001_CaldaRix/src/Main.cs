@@ -393,6 +393,8 @@ namespace CaldaRix
         public Main()
         {
             InitializeComponent();
+            // Mono sizes the top tool strip panel to its first row only; make room for the tool bar.
+            toolStripContainer1.TopToolStripPanel.MinimumSize = new Size(0, menuStrip1.Height + toolStrip1.Height);
             SetupOpenSaveDlg();
 
             m_settings = new Settings();
