@@ -10,15 +10,19 @@ using Xunit;
 namespace CaldaRix.Tests
 {
     /// <summary>
-    /// New, Save and Open through the main window's own menu handlers. Every modal window they
-    /// open (message boxes, the open dialog, Config) is answered by a timer on the same thread.
+    /// The main window's menu handlers (New, Save, Open, Preference); ModalDriver answers the
+    /// windows they open.
     /// </summary>
-    public class MainFileTests : IDisposable
+    public class MainWindowTests : IDisposable
     {
         readonly Main main;
+        readonly string lng = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test.lng");
+        // The program opens language files at BaseDirectory + name; the test host's BaseDirectory
+        // has no trailing separator, so the file also stands at that path.
+        readonly string lngOpened = AppDomain.CurrentDomain.BaseDirectory + "test.lng";
         readonly string path = Path.Combine(Path.GetTempPath(), "caldarix-test-" + Guid.NewGuid().ToString("N") + ".CWS");
 
-        public MainFileTests()
+        public MainWindowTests()
         {
             CaldaRix.Properties.Settings.Default.Language = Preferences.sz_Default_Lang;
             CaldaRix.Properties.Settings.Default.EnableWizard = false;
@@ -29,41 +33,18 @@ namespace CaldaRix.Tests
         {
             main.Dispose();
             File.Delete(path);
+            File.Delete(lng);
+            File.Delete(lngOpened);
+            CaldaRix.Properties.Settings.Default.Reset();
         }
 
         T Field<T>(string name) => (T)typeof(Main).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
 
         void Call(string name, params object[] args) => typeof(Main).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, args);
 
-        /// <summary>
-        /// Runs a handler, answering each modal window with the next answer (OK presses the
-        /// window's accept button, as the open dialog needs).
-        /// </summary>
         void Run(string handler, object sender, params DialogResult[] answers)
         {
-            int next = 0;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    DialogResult answer = next < answers.Length ? answers[next++] : DialogResult.Cancel;
-                    if (answer == DialogResult.OK && form.AcceptButton != null)
-                        form.AcceptButton.PerformClick();
-                    else
-                        form.DialogResult = answer;
-                }
-            };
-            timer.Start();
-            try
-            {
-                Call(handler, sender, EventArgs.Empty);
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
+            ModalDriver.Run(() => Call(handler, sender, EventArgs.Empty), answers.Select(ModalDriver.Answer).ToArray());
         }
 
         void New(PRODUCT_E product)
@@ -118,6 +99,46 @@ namespace CaldaRix.Tests
             {
                 Assert.Equal(UtilityConst.HEADER_VERSION, Encoding.ASCII.GetString(Field<Settings>("m_settings").SettingHeader.Version, 0, 4));
             }
+        }
+    
+        void WriteLng(string text)
+        {
+            File.WriteAllText(lng, text);
+            File.WriteAllText(lngOpened, text);
+        }
+
+        /// <summary>
+        /// Chooses the language file and the 8600 in Preferences and presses OK.
+        /// </summary>
+        static void ChoosePreferences(Form form)
+        {
+            ComboBox language = (ComboBox)form.Controls.Find("ComboBox_Language", true).Single();
+            language.SelectedItem = "test.lng";
+            ((ComboBox)form.Controls.Find("ComboBox_Product", true).Single()).SelectedIndex = 1;
+            ((Button)form.Controls.Find("Btn_OK", true).Single()).PerformClick();
+        }
+
+        [Fact]
+        public void PreferenceSwitchesLanguageAndStoresModel()
+        {
+            WriteLng("CodePage=65001\r\n[Main]\r\nPrompt_Main_File=Datei\r\n");
+            ModalDriver.Run(() => Call("Preference_Click", null, EventArgs.Empty), ChoosePreferences);
+
+            Assert.Equal("test.lng", CaldaRix.Properties.Settings.Default.Language);
+            Assert.Equal("Datei", Field<ToolStripMenuItem>("Menu_File").Text);
+            Assert.Equal((int)PRODUCT_E.PRODUCT_86, CaldaRix.Properties.Settings.Default.Terminal);
+        }
+
+        [Fact]
+        public void LanguageFileWithUnknownKeyIsRefused()
+        {
+            WriteLng("CodePage=65001\r\n[Main]\r\nPrompt_Main_New=Neu\r\nPrompt_Main_Nothing=x\r\nPrompt_Main_File=Datei\r\n");
+            Language lang = TestLang.Load();
+            int shown = ModalDriver.Run(() => Utility.ParseFileToLang("test.lng", ref lang), ModalDriver.Answer(DialogResult.OK));
+
+            Assert.Equal(1, shown);
+            Assert.Equal("Neu", lang.Lang_Main_New);
+            Assert.NotEqual("Datei", lang.Lang_Main_File);
         }
     }
 }
