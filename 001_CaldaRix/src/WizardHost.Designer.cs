@@ -32,8 +32,8 @@ namespace CaldaRix
             this.Label_Welcome_Description = new System.Windows.Forms.Label();
             this.Label_SelectProduct = new System.Windows.Forms.Label();
             this.Combo_Product = new System.Windows.Forms.ComboBox();
-            this.Btn_AcceptSettings = new System.Windows.Forms.Button();
-            this.Btn_EscapeWizard = new System.Windows.Forms.Button();
+            this.Label_AcceptSettings = new System.Windows.Forms.Label();
+            this.Label_EscapeWizard = new System.Windows.Forms.Label();
             this.Label_Welcome_Click = new System.Windows.Forms.Label();
             this.Label_DisableHint = new System.Windows.Forms.Label();
             this.Check_DisableWizard = new System.Windows.Forms.CheckBox();
@@ -73,6 +73,7 @@ namespace CaldaRix
             this.Label_Complete_Title = new System.Windows.Forms.Label();
             this.Label_Complete_CongrasInfo = new System.Windows.Forms.Label();
             this.Label_Complete_Click = new System.Windows.Forms.Label();
+            this.Label_Complete_ToFinish = new System.Windows.Forms.Label();
             this.Btn_Previous = new System.Windows.Forms.Button();
             this.Btn_Next = new System.Windows.Forms.Button();
             this.Btn_Finish = new System.Windows.Forms.Button();
@@ -90,9 +91,9 @@ namespace CaldaRix
             this.Page_Welcome.Controls.Add(this.Label_Welcome_Description);
             this.Page_Welcome.Controls.Add(this.Label_SelectProduct);
             this.Page_Welcome.Controls.Add(this.Combo_Product);
-            this.Page_Welcome.Controls.Add(this.Btn_AcceptSettings);
-            this.Page_Welcome.Controls.Add(this.Btn_EscapeWizard);
             this.Page_Welcome.Controls.Add(this.Label_Welcome_Click);
+            this.Page_Welcome.Controls.Add(this.Label_AcceptSettings);
+            this.Page_Welcome.Controls.Add(this.Label_EscapeWizard);
             this.Page_Welcome.Controls.Add(this.Label_DisableHint);
             this.Page_Welcome.Controls.Add(this.Check_DisableWizard);
             this.Page_Welcome.Location = new System.Drawing.Point(0, 0);
@@ -113,13 +114,13 @@ namespace CaldaRix
             // 
             this.Label_Welcome_Description.Location = new System.Drawing.Point(20, 40);
             this.Label_Welcome_Description.Name = "Label_Welcome_Description";
-            this.Label_Welcome_Description.Size = new System.Drawing.Size(440, 48);
+            this.Label_Welcome_Description.Size = new System.Drawing.Size(440, 36);
             this.Label_Welcome_Description.TabIndex = 1;
             // 
             // Label_SelectProduct
             // 
             this.Label_SelectProduct.AutoSize = true;
-            this.Label_SelectProduct.Location = new System.Drawing.Point(20, 100);
+            this.Label_SelectProduct.Location = new System.Drawing.Point(20, 88);
             this.Label_SelectProduct.Name = "Label_SelectProduct";
             this.Label_SelectProduct.TabIndex = 2;
             this.Label_SelectProduct.Text = "Product :";
@@ -128,50 +129,44 @@ namespace CaldaRix
             // 
             this.Combo_Product.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Combo_Product.FormattingEnabled = true;
-            this.Combo_Product.Location = new System.Drawing.Point(22, 120);
+            this.Combo_Product.Location = new System.Drawing.Point(22, 106);
             this.Combo_Product.Name = "Combo_Product";
             this.Combo_Product.Size = new System.Drawing.Size(261, 20);
             this.Combo_Product.TabIndex = 3;
             this.Combo_Product.SelectedIndexChanged += new System.EventHandler(this.Combo_Product_SelectedIndexChanged);
             // 
-            // Btn_AcceptSettings
-            // 
-            this.Btn_AcceptSettings.Location = new System.Drawing.Point(22, 160);
-            this.Btn_AcceptSettings.Name = "Btn_AcceptSettings";
-            this.Btn_AcceptSettings.Size = new System.Drawing.Size(261, 23);
-            this.Btn_AcceptSettings.TabIndex = 4;
-            this.Btn_AcceptSettings.Text = "Accept Settings";
-            this.Btn_AcceptSettings.UseVisualStyleBackColor = true;
-            this.Btn_AcceptSettings.Click += new System.EventHandler(this.Btn_AcceptSettings_Click);
-            // 
-            // Btn_EscapeWizard
-            // 
-            this.Btn_EscapeWizard.Location = new System.Drawing.Point(22, 190);
-            this.Btn_EscapeWizard.Name = "Btn_EscapeWizard";
-            this.Btn_EscapeWizard.Size = new System.Drawing.Size(261, 23);
-            this.Btn_EscapeWizard.TabIndex = 5;
-            this.Btn_EscapeWizard.Text = "Escape Wizard";
-            this.Btn_EscapeWizard.UseVisualStyleBackColor = true;
-            this.Btn_EscapeWizard.Click += new System.EventHandler(this.Btn_Cancel_Click);
-            // 
             // Label_Welcome_Click
             // 
-            this.Label_Welcome_Click.Location = new System.Drawing.Point(20, 228);
+            this.Label_Welcome_Click.AutoSize = true;
+            this.Label_Welcome_Click.Location = new System.Drawing.Point(20, 150);
             this.Label_Welcome_Click.Name = "Label_Welcome_Click";
-            this.Label_Welcome_Click.Size = new System.Drawing.Size(440, 30);
-            this.Label_Welcome_Click.TabIndex = 6;
+            this.Label_Welcome_Click.TabIndex = 4;
+            // 
+            // Label_AcceptSettings
+            // 
+            this.Label_AcceptSettings.AutoSize = true;
+            this.Label_AcceptSettings.Location = new System.Drawing.Point(20, 172);
+            this.Label_AcceptSettings.Name = "Label_AcceptSettings";
+            this.Label_AcceptSettings.TabIndex = 5;
+            // 
+            // Label_EscapeWizard
+            // 
+            this.Label_EscapeWizard.AutoSize = true;
+            this.Label_EscapeWizard.Location = new System.Drawing.Point(20, 194);
+            this.Label_EscapeWizard.Name = "Label_EscapeWizard";
+            this.Label_EscapeWizard.TabIndex = 6;
             // 
             // Label_DisableHint
             // 
-            this.Label_DisableHint.Location = new System.Drawing.Point(20, 268);
+            this.Label_DisableHint.Location = new System.Drawing.Point(20, 270);
             this.Label_DisableHint.Name = "Label_DisableHint";
-            this.Label_DisableHint.Size = new System.Drawing.Size(440, 30);
+            this.Label_DisableHint.Size = new System.Drawing.Size(440, 20);
             this.Label_DisableHint.TabIndex = 7;
             // 
             // Check_DisableWizard
             // 
             this.Check_DisableWizard.AutoSize = true;
-            this.Check_DisableWizard.Location = new System.Drawing.Point(22, 305);
+            this.Check_DisableWizard.Location = new System.Drawing.Point(22, 295);
             this.Check_DisableWizard.Name = "Check_DisableWizard";
             this.Check_DisableWizard.TabIndex = 8;
             this.Check_DisableWizard.Text = "Disable Wizard";
@@ -482,6 +477,7 @@ namespace CaldaRix
             this.Page_Complete.Controls.Add(this.Label_Complete_Title);
             this.Page_Complete.Controls.Add(this.Label_Complete_CongrasInfo);
             this.Page_Complete.Controls.Add(this.Label_Complete_Click);
+            this.Page_Complete.Controls.Add(this.Label_Complete_ToFinish);
             this.Page_Complete.Location = new System.Drawing.Point(0, 0);
             this.Page_Complete.Name = "Page_Complete";
             this.Page_Complete.Size = new System.Drawing.Size(480, 340);
@@ -506,10 +502,17 @@ namespace CaldaRix
             // 
             // Label_Complete_Click
             // 
+            this.Label_Complete_Click.AutoSize = true;
             this.Label_Complete_Click.Location = new System.Drawing.Point(20, 110);
             this.Label_Complete_Click.Name = "Label_Complete_Click";
-            this.Label_Complete_Click.Size = new System.Drawing.Size(440, 30);
             this.Label_Complete_Click.TabIndex = 2;
+            // 
+            // Label_Complete_ToFinish
+            // 
+            this.Label_Complete_ToFinish.AutoSize = true;
+            this.Label_Complete_ToFinish.Location = new System.Drawing.Point(20, 132);
+            this.Label_Complete_ToFinish.Name = "Label_Complete_ToFinish";
+            this.Label_Complete_ToFinish.TabIndex = 3;
             // 
             // Btn_Previous
             // 
@@ -591,9 +594,9 @@ namespace CaldaRix
         private System.Windows.Forms.Label Label_Welcome_Description;
         private System.Windows.Forms.Label Label_SelectProduct;
         internal System.Windows.Forms.ComboBox Combo_Product;
-        private System.Windows.Forms.Button Btn_AcceptSettings;
-        private System.Windows.Forms.Button Btn_EscapeWizard;
         private System.Windows.Forms.Label Label_Welcome_Click;
+        private System.Windows.Forms.Label Label_AcceptSettings;
+        private System.Windows.Forms.Label Label_EscapeWizard;
         private System.Windows.Forms.Label Label_DisableHint;
         internal System.Windows.Forms.CheckBox Check_DisableWizard;
         private System.Windows.Forms.Panel Page_Terminal;
@@ -632,6 +635,7 @@ namespace CaldaRix
         private System.Windows.Forms.Label Label_Complete_Title;
         private System.Windows.Forms.Label Label_Complete_CongrasInfo;
         private System.Windows.Forms.Label Label_Complete_Click;
+        private System.Windows.Forms.Label Label_Complete_ToFinish;
         internal System.Windows.Forms.Button Btn_Previous;
         internal System.Windows.Forms.Button Btn_Next;
         internal System.Windows.Forms.Button Btn_Finish;

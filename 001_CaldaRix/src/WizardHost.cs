@@ -54,9 +54,9 @@ namespace CaldaRix
             Label_Welcome_Title.Text = m_Language.Lang_Wizard_Welcom_Title;
             Label_Welcome_Description.Text = m_Language.Lang_Wizard_Welcom_Description;
             Label_SelectProduct.Text = m_Language.Lang_Wizard_Welcom_SelectProduct;
-            Btn_AcceptSettings.Text = m_Language.Lang_Wizard_Welcom_AcceptSettings;
-            Btn_EscapeWizard.Text = m_Language.Lang_Wizard_Welcom_EscapeWizard;
             Label_Welcome_Click.Text = m_Language.Lang_Wizard_Welcom_Click;
+            Label_AcceptSettings.Text = m_Language.Lang_Wizard_Welcom_AcceptSettings;
+            Label_EscapeWizard.Text = m_Language.Lang_Wizard_Welcom_EscapeWizard;
             Label_DisableHint.Text = m_Language.Lang_Wizard_Welcom_DisableHint;
             Check_DisableWizard.Text = m_Language.Lang_Wizard_Welcom_DisableWizard;
             Combo_Product.Items.Clear();
@@ -95,7 +95,8 @@ namespace CaldaRix
 
             Label_Complete_Title.Text = m_Language.Lang_Wizard_Complete_Title;
             Label_Complete_CongrasInfo.Text = m_Language.Lang_Wizard_Complete_CongrasInfo;
-            Label_Complete_Click.Text = m_Language.Lang_Wizard_Complete_Click + " " + m_Language.Lang_Wizard_Complete_ToFinish;
+            Label_Complete_Click.Text = m_Language.Lang_Wizard_Complete_Click;
+            Label_Complete_ToFinish.Text = m_Language.Lang_Wizard_Complete_ToFinish;
         }
 
         /// <summary>
@@ -194,19 +195,8 @@ namespace CaldaRix
             }
             Btn_Previous.Enabled = (nPage > 0);
             Btn_Next.Enabled = (nPage < m_Pages.Length - 1);
-            Btn_Finish.Enabled = (nPage == m_Pages.Length - 1);
-        }
-
-        void FinishWizard()
-        {
-            WizardHostSettings = m_Settings;
-            WizardHostTerminal = m_Terminal;
-            if (WizardCompleted != null)
-            {
-                WizardCompleted();
-            }
-            this.DialogResult = DialogResult.OK;
-            this.Close();
+            // Finish on the Welcome page accepts the model's default settings at once.
+            Btn_Finish.Enabled = (nPage == 0 || nPage == m_Pages.Length - 1);
         }
 
         #region Welcome
@@ -228,13 +218,6 @@ namespace CaldaRix
             m_Settings = new Settings();
             m_Settings.Reset(m_Terminal);
             SetupControl();
-        }
-
-        internal void Btn_AcceptSettings_Click(object sender, EventArgs e)
-        {
-            // The defaults of the chosen model, whatever the later pages were given.
-            m_Settings.Reset(m_Terminal);
-            FinishWizard();
         }
 
         internal void Check_DisableWizard_CheckedChanged(object sender, EventArgs e)
@@ -369,7 +352,19 @@ namespace CaldaRix
 
         internal void Btn_Finish_Click(object sender, EventArgs e)
         {
-            FinishWizard();
+            // From the Welcome page: the defaults of the chosen model, whatever the later pages
+            // were given before going back.
+            if (m_nPage == 0)
+                m_Settings.Reset(m_Terminal);
+
+            WizardHostSettings = m_Settings;
+            WizardHostTerminal = m_Terminal;
+            if (WizardCompleted != null)
+            {
+                WizardCompleted();
+            }
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
 
         internal void Btn_Cancel_Click(object sender, EventArgs e)

@@ -70,7 +70,7 @@ namespace CaldaRix.Tests
         }
 
         [Fact]
-        public void AcceptGivesDefaultsCancelKeepsCallerSettingsAndDisableIsSaved()
+        public void FinishOnWelcomeGivesDefaultsCancelKeepsCallerSettingsAndDisableIsSaved()
         {
             Language lang = TestLang.Load();
             WizardHost wizard = Start(lang, new Settings());
@@ -78,7 +78,8 @@ namespace CaldaRix.Tests
             wizard.Btn_Next_Click(null, null);
             Type(wizard.ByteInput_HomeURL, "http://host/");
             wizard.Btn_Previous_Click(null, null);
-            wizard.Btn_AcceptSettings_Click(null, null);
+            // Finish on the Welcome page accepts the model's defaults.
+            wizard.Btn_Finish_Click(null, null);
             Assert.Equal(DialogResult.OK, wizard.DialogResult);
             Assert.Equal(PRODUCT_E.PRODUCT_86, wizard.WizardHostTerminal.ProductID);
             Settings defaults = new Settings();
