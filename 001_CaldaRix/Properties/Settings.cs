@@ -69,5 +69,19 @@ namespace CaldaRix.Properties
             get { return (int)this["BaudRate"]; }
             set { this["BaudRate"] = value; }
         }
+
+        /// <summary>
+        /// Mono writes an unchanged setting that holds its default as an empty value, which reads
+        /// back as "" (Language) on the next start; such settings are given their default text.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsPropertyValue value in PropertyValues)
+            {
+                if (!value.IsDirty && string.IsNullOrEmpty(value.SerializedValue as string))
+                    value.SerializedValue = value.Property.DefaultValue;
+            }
+            base.Save();
+        }
     }
 }
