@@ -116,10 +116,7 @@ namespace CaldaRix
             {
                 for (int i = 0; i < m_Terminal.KeypadNum; i++)
                 {
-                    if (keypadTypes[i] != null && keypadTypes[i].Length != 0)
-                        Combo_KeypadType.Items.Add(keypadTypes[i]);
-                    else
-                        Combo_KeypadType.Items.Add(" ");
+                    Utility.AddComboOptions(Combo_KeypadType, keypadTypes[i]);
                 }
                 Combo_KeypadType.SelectedIndex = m_Settings.SettingSystem.Keypad_Type;
             }
@@ -128,7 +125,7 @@ namespace CaldaRix
             Combo_ReaderType.Items.Clear();
             foreach (int readerType in m_Terminal.ReaderTypeList)
             {
-                Combo_ReaderType.Items.Add(m_Language.Lang_ReaderType[readerType]);
+                Utility.AddComboOptions(Combo_ReaderType, m_Language.Lang_ReaderType[readerType]);
             }
             Combo_ReaderType.SelectedIndex = Array.IndexOf(m_Terminal.ReaderTypeList, m_Settings.SettingReader.Reader_Type);
 
