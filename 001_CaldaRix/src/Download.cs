@@ -794,6 +794,22 @@ namespace CaldaRix
         }
 
 
+        private void PollPort()
+        {
+            try
+            {
+                while (serialPort1.IsOpen)
+                {
+                    serialPort1_DataReceived(serialPort1, null);
+                    Thread.Sleep(10);
+                }
+            }
+            catch (InvalidOperationException)
+            {
+                // The port was closed by another thread between the check and the read.
+            }
+        }
+
         //连接屏幕的关闭事件
         private void CloseConnection()
         {
@@ -880,6 +896,12 @@ namespace CaldaRix
                 // The handler is attached only after the cradle probe, because TestIR reads the
                 // port directly and would otherwise compete with this handler for the echo.
                 serialPort1.DataReceived += new SerialDataReceivedEventHandler(serialPort1_DataReceived);
+                // Mono never raises DataReceived, so there the open port is polled and the same
+                // handler is called; it returns at once when nothing has arrived.
+                if (Type.GetType("Mono.Runtime") != null)
+                {
+                    new Thread(PollPort) { IsBackground = true }.Start();
+                }
 
                 UpdateProgressStatus(DownloadStatus.DOWNLOAD_INIT);
                 //[090509] 原><下面两句在启动定时器之前就说才初始化控件界面显示（早干嘛去了啊.......
