@@ -31,7 +31,7 @@ namespace CaldaRix.Properties
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("False")]
+        [DefaultSettingValue("True")]
         public bool EnableWizard
         {
             get { return (bool)this["EnableWizard"]; }
