@@ -35,11 +35,6 @@ namespace CaldaRix
         private static readonly int[] Codabar_StartStop_Char = { 0, 1, 1, 3, 3 };
         private static readonly bool[] Codabar_StartStop_Tx = { false, false, true, false, true };
 
-        /// <summary>
-        /// Shows a dialog modally; tests put their own function here.
-        /// </summary>
-        internal static Func<Form, IWin32Window, DialogResult> ShowModal = (dlg, owner) => dlg.ShowDialog(owner);
-
         private List<SymboOption> m_ReaderRows;
         private List<SymboOption> m_SymboRows;
 
@@ -870,7 +865,7 @@ namespace CaldaRix
 
             using (Symbology_Options dlg = new Symbology_Options(title, rows, IBaseLanguage))
             {
-                if (ShowModal(dlg, this) == DialogResult.OK)
+                if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     SymboOption.Apply(rows);
                     SetModified();
@@ -903,7 +898,7 @@ namespace CaldaRix
 
             using (Advanced_Settings dlg = new Advanced_Settings(r.AdvancedRead, r.AdvancedScan, IBaseLanguage))
             {
-                if (ShowModal(dlg, this) == DialogResult.OK)
+                if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     dlg.SaveSetting();
                     r.AdvancedRead = dlg.AdvancedRead;
@@ -920,7 +915,7 @@ namespace CaldaRix
         {
             using (CodeID_Settings dlg = new CodeID_Settings(IBaseSettings.SettingReader.ReaderCodeID, IBaseLanguage))
             {
-                if (ShowModal(dlg, this) == DialogResult.OK)
+                if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     IBaseSettings.SettingReader.ReaderCodeID = dlg.Result;
                     SetModified();

@@ -21,8 +21,15 @@ namespace CaldaRix.Tests
         {
             Control check = panel.Controls.Find(symbology, true).Single();
             Button more = check.Parent.Controls.OfType<Button>().Single(b => b.Tag == check.Tag);
-            Panel_Barcode.ShowModal = (dlg, owner) => { edit(dlg); return DialogResult.OK; };
-            more.PerformClick();
+            Press(more, edit);
+        }
+
+        /// <summary>
+        /// Presses a button that opens a dialog; edit changes the dialog, then its OK is pressed.
+        /// </summary>
+        static void Press(Button button, Action<Form> edit)
+        {
+            ModalDriver.Run(button.PerformClick, dlg => { edit(dlg); ModalDriver.Answer(DialogResult.OK)(dlg); });
         }
 
         [Fact]
@@ -68,20 +75,16 @@ namespace CaldaRix.Tests
             Assert.Equal(0, reader.ReaderCode2D.Code93MaxLen1);
 
             // Code IDs and advanced settings are written after OK
-            Panel_Barcode.ShowModal = (dlg, owner) =>
+            Press(Find<Button>(panel, "Button_CodeID"), dlg =>
             {
                 Find<CheckBox>(dlg, "Check_Enable").Checked = true;
                 ((CodeID_Settings)dlg).Result.Code_ID[78][0] = (byte)'Q';
-                return DialogResult.OK;
-            };
-            Find<Button>(panel, "Button_CodeID").PerformClick();
-            Panel_Barcode.ShowModal = (dlg, owner) =>
+            });
+            Press(Find<Button>(panel, "Button_Advanced"), dlg =>
             {
                 Find<ComboBox>(dlg, "Combo_ErrorBeep").SelectedIndex = 1;
                 Find<TextBox>(dlg, "Input_GoodVibrator").Text = "40";
-                return DialogResult.OK;
-            };
-            Find<Button>(panel, "Button_Advanced").PerformClick();
+            });
             Assert.Equal(1, Advanced_Settings.CheckBeepArray(reader.AdvancedScan.Err_BeepSeq));
             Assert.True(panel.GetModified());
 
