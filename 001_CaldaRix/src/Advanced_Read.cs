@@ -118,20 +118,6 @@ namespace CaldaRix
             list.AddRange(byteReserved);
             return list.ToArray();
         }
-        /// <summary>
-        /// Copies the bytes into the 10-byte buffer the way the text setters below do: at most 9
-        /// are kept and the rest is zero.
-        /// </summary>
-        private static void SetText(byte[] buffer, byte[] value)
-        {
-            int len = value.Length;
-            if (len > 9)
-            {
-                len = 9;
-            }
-            Array.Clear(buffer, 0, 10);
-            Array.Copy(value, buffer, len);
-        }
         public bool Check_Leading
         {
             get
@@ -151,7 +137,7 @@ namespace CaldaRix
             }
             set
             {
-                SetText(byteCode_Leading, value);
+                Utility.SetTerminatedBuffer(byteCode_Leading, value);
             }
         }
         public bool Check_Len
@@ -228,7 +214,7 @@ namespace CaldaRix
             }
             set
             {
-                SetText(bytePrefix, value);
+                Utility.SetTerminatedBuffer(bytePrefix, value);
             }
         }
         public byte[] Suffix
@@ -239,7 +225,7 @@ namespace CaldaRix
             }
             set
             {
-                SetText(byteSuffix, value);
+                Utility.SetTerminatedBuffer(byteSuffix, value);
             }
         }
         public bool Auto_Enter

@@ -95,19 +95,6 @@ namespace CaldaRix
             list.AddRange(byteReserved);
             return list.ToArray();
         }
-        /// <summary>
-        /// Keeps at most 10 bytes, so the 11th stays zero.
-        /// </summary>
-        private static void SetBeepSeq(byte[] buffer, byte[] value)
-        {
-            int len = value.Length;
-            if (len > 10)
-            {
-                len = 10;
-            }
-            Array.Clear(buffer, 0, 11);
-            Array.Copy(value, buffer, len);
-        }
         public byte[] Succ_BeepSeq
         {
             get
@@ -116,7 +103,7 @@ namespace CaldaRix
             }
             set
             {
-                SetBeepSeq(byteSucc_BeepSeq, value);
+                Utility.SetTerminatedBuffer(byteSucc_BeepSeq, value);
             }
         }
         public int Succ_Vibrator
@@ -149,7 +136,7 @@ namespace CaldaRix
             }
             set
             {
-                SetBeepSeq(byteErr_BeepSeq, value);
+                Utility.SetTerminatedBuffer(byteErr_BeepSeq, value);
             }
         }
         public int Err_Vibrator

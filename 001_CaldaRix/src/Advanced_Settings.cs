@@ -169,10 +169,7 @@ namespace CaldaRix
             int num = 0;
 
             m_Read.Check_Leading = Check_LeadCode.Checked;
-            byte[] lead = new byte[m_Read.Code_Leading.Length];
-            byte[] text = Utility.GetByteArrFromString(Input_LeadCode.Text);
-            Array.Copy(text, lead, Math.Min(text.Length, lead.Length));
-            m_Read.Code_Leading = lead;
+            m_Read.Code_Leading = Utility.GetByteArrFromString(Input_LeadCode.Text);
             m_Read.Check_Len = Check_CodeLen.Checked;
             Utility.CheckInputInt(Input_CodeLen, 0, 255, ref num);
             m_Read.Code_Len = num;

@@ -225,6 +225,16 @@ namespace CaldaRix
             return len;
         }
 
+        /// <summary>
+        /// Copies value into a zero-terminated buffer: at most buffer.Length - 1 bytes are kept and
+        /// the rest of the buffer is zero.
+        /// </summary>
+        internal static void SetTerminatedBuffer( byte[] buffer, byte[] value )
+        {
+            System.Array.Clear( buffer, 0, buffer.Length );
+            System.Array.Copy( value, buffer, System.Math.Min( value.Length, buffer.Length - 1 ) );
+        }
+
         internal static void SetupGridInputText( TextBox control, GridTable.Grid_Type type, byte[] byteBuf, int nMax )
         {
             string szText = "";
