@@ -17,7 +17,6 @@ namespace CaldaRix
         COMM_USBVCOM = 1,
         COMM_CRADLEIR = 2,
         COMM_RS232 = 3,
-        COMM_IRDA = 4,
         COMM_USBVCOM_CDC = 5,
         COMM_FASTVPORT = 6,
     }
@@ -28,7 +27,6 @@ namespace CaldaRix
     public enum BAUD_RATE_E
     {
         BAUD_RATE_115200 = 0,
-        BAUD_RATE_76800 = 1,
         BAUD_RATE_57600 = 2,
         BAUD_RATE_38400 = 3,
         BAUD_RATE_9600 = 4,
@@ -39,7 +37,6 @@ namespace CaldaRix
     /// </summary>
     public enum FONT_SIZE_E
     {
-        FONT_SIZE_6x8 = 0,
         FONT_SIZE_8x16 = 1,
         FONT_SIZE_12x16 = 2,
         FONT_SIZE_10x20 = 3,

@@ -239,7 +239,6 @@ namespace CaldaRix
         /// </summary>
         internal enum IMODE_INFO
         {
-            IMODE_NumericMode = 0,
             IMODE_TextMode = 1,
         }
 
