@@ -616,14 +616,11 @@ namespace CaldaRix {
                 filterStr = Grid_Prompt.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                 trueStr = Utility.GetByteArrFromString(filterStr);
                 nLen = trueStr.Length;
-                // Bytes from index 20 on are zeroed, but the array keeps its length. For example,
-                // a 25-byte entry keeps bytes 0–19 and zeroes 20–24. Setting the cell Value raises
-                // this handler again with the cut text, before the outer call stores the same
-                // bytes.
+                // The entry is cut to its first 20 bytes. Setting the cell Value raises this
+                // handler again with the cut text, before the outer call stores the same bytes.
                 if (nLen > 20)
                 {
-                    for (int i = 20; i < nLen; i++)
-                        trueStr[i] = 0;
+                    Array.Resize(ref trueStr, 20);
                     Grid_Prompt.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Utility.GetStringFromByteArr(trueStr);
                 }
             }

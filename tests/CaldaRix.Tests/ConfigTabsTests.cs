@@ -114,9 +114,12 @@ namespace CaldaRix.Tests
             TreeNode battery = Ctl<TreeView>(panel, "Tree_Prompt").Nodes.Find("MenuBattery", true)[0];
             typeof(Panel_Prompt).GetMethod("Tree_Prompt_AfterSelect", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(panel, new object[] { null, new TreeViewEventArgs(battery) });
-            Ctl<DataGridView>(panel, "Grid_Prompt").Rows[0].Cells[0].Value = "Battery low now!";
+            // a line longer than 20 characters is cut to its first 20
+            Ctl<DataGridView>(panel, "Grid_Prompt").Rows[0].Cells[0].Value = "Battery is low, charge it";
             panel.SaveSettings();
-            Assert.Equal("Battery low now!", Encoding.ASCII.GetString(settings.SettingPage.PromptBatteryPage[0]).TrimEnd('\0'));
+            Assert.Equal("Battery is low, char", Encoding.ASCII.GetString(settings.SettingPage.PromptBatteryPage[0]).TrimEnd('\0'));
+            Settings saved = new Settings(settings.GetBytes());
+            Assert.Equal("Battery is low, char", Encoding.ASCII.GetString(saved.SettingPage.PromptBatteryPage[0]).TrimEnd('\0'));
         }
 
         [Fact]
