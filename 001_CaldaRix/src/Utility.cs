@@ -231,8 +231,10 @@ namespace CaldaRix
         /// </summary>
         internal static void SetTerminatedBuffer( byte[] buffer, byte[] value )
         {
-            System.Array.Clear( buffer, 0, buffer.Length );
-            System.Array.Copy( value, buffer, System.Math.Min( value.Length, buffer.Length - 1 ) );
+            // Copy first, then clear the rest: value may be buffer itself.
+            int nLen = System.Math.Min( value.Length, buffer.Length - 1 );
+            System.Array.Copy( value, buffer, nLen );
+            System.Array.Clear( buffer, nLen, buffer.Length - nLen );
         }
 
         internal static void SetupGridInputText( TextBox control, GridTable.Grid_Type type, byte[] byteBuf, int nMax )

@@ -84,6 +84,9 @@ namespace CaldaRix.Tests
             {
                 Find<ComboBox>(dlg, "Combo_ErrorBeep").SelectedIndex = 1;
                 Find<TextBox>(dlg, "Input_GoodVibrator").Text = "40";
+                // the grid dialog's OK writes into the field's own buffer
+                Find<Utilities.GridTextBox>(dlg, "GridInput_Prefix").GetBytes[0] = (byte)'X';
+                Find<Utilities.GridTextBox>(dlg, "GridInput_Suffix").GetBytes[0] = (byte)'Y';
             });
             Assert.Equal(1, Advanced_Settings.CheckBeepArray(reader.AdvancedScan.Err_BeepSeq));
             Assert.True(panel.GetModified());
@@ -100,6 +103,8 @@ namespace CaldaRix.Tests
             Assert.Equal((byte)'Q', saved.ReaderCodeID.Code_ID[78][0]);
             Assert.Equal(40, saved.AdvancedScan.Succ_Vibrator);
             Assert.Equal(1, Advanced_Settings.CheckBeepArray(saved.AdvancedScan.Err_BeepSeq));
+            Assert.Equal((byte)'X', saved.AdvancedRead.Prefix[0]);
+            Assert.Equal((byte)'Y', saved.AdvancedRead.Suffix[0]);
 
             // Reset brings back the model's reader defaults
             Find<Button>(panel, "Button_Reset").PerformClick();
