@@ -20,11 +20,11 @@ namespace CaldaRix
 
 			// 2 means authorization and 1 means on. Any other value shows as Off.
 			if (IBaseSettings.SettingBrowser.LockType == 2)
-				Radio_LockDownAuth.Select();
+				Radio_LockDownAuth.Checked = true;
 			else if (IBaseSettings.SettingBrowser.LockType == 1)
-				Radio_LockDown_On.Select();
+				Radio_LockDown_On.Checked = true;
 			else
-				Radio_LockDown_Off.Select();
+				Radio_LockDown_Off.Checked = true;
 
 			ByteInput_URLPassword.Setup(IBaseSettings.SettingBrowser.URLPassword, 15);
 			EnableURLPassword();

@@ -460,29 +460,29 @@ namespace CaldaRix
             // Work Control
             if (IBaseSettings.SettingRFID.WorkMode == (byte)WORK_MODE_E.WORK_MODE_TOGGLE)
             {
-                Radio_Toggle.Select();
+                Radio_Toggle.Checked = true;
             }
             else
             {
-                Radio_Hybrid.Select();
+                Radio_Hybrid.Checked = true;
             }
             if (IBaseSettings.SettingRFID.ControlMode == (byte)CONTROL_E.CONTROL_ALWAYSENABLE)
             {
-                Radio_AlwaysEnable.Select();
+                Radio_AlwaysEnable.Checked = true;
             }
             else
             {
                 // Any ControlMode other than 0 selects this radio, which the designer sets to
                 // hidden.
-                Radio_ESCCommand.Select();
+                Radio_ESCCommand.Checked = true;
             }
             if (IBaseSettings.SettingRFID.ReadMode == (byte)READ_MODE_E.READ_MODE_TRIGGER)
             {
-                Radio_Trigger.Select();
+                Radio_Trigger.Checked = true;
             }
             else
             {
-                Radio_Continous.Select();
+                Radio_Continous.Checked = true;
             }
 
             // Switch Key

@@ -84,9 +84,9 @@ namespace CaldaRix {
 			// 0 means resume. Any other stored value shows as restart, and the handler writes 1
 			// for restart.
 			if (IBaseSettings.SettingSystem.Power_On == 0) {
-				System_Radio_Power_Resume.Select();			
+				System_Radio_Power_Resume.Checked = true;			
 			} else {
-				System_Radio_Power_Restart.Select();
+				System_Radio_Power_Restart.Checked = true;
 			}
 			System_Input_PowerDuration.Text = IBaseSettings.SettingSystem.Auto_Power_Off.ToString();
 
@@ -104,9 +104,9 @@ namespace CaldaRix {
 			}
 
 			if (IBaseSettings.SettingSystem.BackLight == false) {
-				System_Radio_Backlight_Off.Select();			
+				System_Radio_Backlight_Off.Checked = true;			
 			} else {
-				System_Radio_Backlight_On.Select();
+				System_Radio_Backlight_On.Checked = true;
 			}
 			// The combo lists 10..90 from index 0, so the index is seconds / 10 - 1. Example: 30
 			// seconds gives index 2. The change handler reverses this.
@@ -114,9 +114,9 @@ namespace CaldaRix {
 
 			SetupKeypadControl();
 			if (IBaseSettings.SettingSystem.Key_Click == false) {
-				System_Radio_KeyClick_Off.Select();			
+				System_Radio_KeyClick_Off.Checked = true;			
 			} else {
-				System_Radio_KeyClick_On.Select();
+				System_Radio_KeyClick_On.Checked = true;
 			}
 			if (IBaseTerminal.ProductID == PRODUCT_E.PRODUCT_82) {
 				// Product 82 has no Fn toggle, so the combo is disabled and left with no

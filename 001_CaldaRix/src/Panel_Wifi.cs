@@ -47,9 +47,9 @@ namespace CaldaRix
 
       // Wifi Security
       if (IBaseSettings.SettingWifi.Authentication == 1)
-        this.Wifi_Radio_OpenSystem.Select();
+        this.Wifi_Radio_OpenSystem.Checked = true;
       else
-        this.Wifi_Radio_ShareKey.Select();
+        this.Wifi_Radio_ShareKey.Checked = true;
 
       // The four modes are exclusive on screen. If more than one flag is stored true, the first in
       // the order WEP, EAP, WPA, WPA2 wins. No flag set leaves all boxes clear.
@@ -122,13 +122,13 @@ namespace CaldaRix
 
       // ActiveWepKey is a zero-based index from 0 to 3; any other value selects no radio.
       if (IBaseSettings.SettingWifi.ActiveWepKey == 0)
-        this.Wifi_Radio_Key1.Select();
+        this.Wifi_Radio_Key1.Checked = true;
       else if (IBaseSettings.SettingWifi.ActiveWepKey == 1)
-        this.Wifi_Radio_Key2.Select();
+        this.Wifi_Radio_Key2.Checked = true;
       else if (IBaseSettings.SettingWifi.ActiveWepKey == 2)
-        this.Wifi_Radio_Key3.Select();
+        this.Wifi_Radio_Key3.Checked = true;
       else if (IBaseSettings.SettingWifi.ActiveWepKey == 3)
-        this.Wifi_Radio_Key4.Select();
+        this.Wifi_Radio_Key4.Checked = true;
 
       this.ByteWifi_Input_EAP_Identity.Setup(
         IBaseSettings.SettingWifi.Eap_Id, 32);

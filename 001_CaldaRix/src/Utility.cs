@@ -383,14 +383,12 @@ namespace CaldaRix
                 }
                 else
                 {
-                    // ParseStringToLang reports its own errors and its result is ignored here, so
-                    // a parse failure still returns true. Only a null LangCodePage is filled in
-                    // from the reader's encoding.
-                    Utility.ParseStringToLang( file.ReadToEnd(), ref lang );
+                    // ParseStringToLang reports its own errors; its result is returned. Only a null
+                    // LangCodePage is filled in from the reader's encoding.
+                    bRval = Utility.ParseStringToLang( file.ReadToEnd(), ref lang );
                     // if language code page is not found, use the read language encoding (should be ANSI)
                     if ( lang.LangCodePage == null )
                         lang.LangCodePage = file.CurrentEncoding.CodePage.ToString();
-                    bRval = true;
                 }
             }
             catch ( System.Exception )

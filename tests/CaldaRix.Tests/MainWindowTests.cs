@@ -130,15 +130,38 @@ namespace CaldaRix.Tests
         }
 
         [Fact]
-        public void LanguageFileWithUnknownKeyIsRefused()
+        public void LanguageFileWithUnknownKeyFallsBackToBuiltInText()
         {
             WriteLng("CodePage=65001\r\n[Main]\r\nPrompt_Main_New=Neu\r\nPrompt_Main_Nothing=x\r\nPrompt_Main_File=Datei\r\n");
-            Language lang = TestLang.Load();
-            int shown = ModalDriver.Run(() => Utility.ParseFileToLang("test.lng", ref lang), ModalDriver.Answer(DialogResult.OK));
+            CaldaRix.Properties.Settings.Default.Language = "test.lng";
+            Main started = null;
+            int shown = ModalDriver.Run(() => started = new Main(), ModalDriver.Answer(DialogResult.OK));
+            using (started)
+            {
+                Language lang = (Language)typeof(Main).GetField("m_Main_Language", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(started);
+                Assert.Equal(1, shown);
+                Assert.Equal(TestLang.Load().Lang_Main_New, lang.Lang_Main_New);
+                Assert.False(lang.IsCustomized);
+            }
+        }
 
-            Assert.Equal(1, shown);
-            Assert.Equal("Neu", lang.Lang_Main_New);
-            Assert.NotEqual("Datei", lang.Lang_Main_File);
+        [Fact]
+        public void ConfigShowsStoredChoiceAfterNew()
+        {
+            RadioButton Radio(Form dlg, string name) => (RadioButton)dlg.Controls.Find(name, true).Single();
+            New(PRODUCT_E.PRODUCT_82);
+            ModalDriver.Run(() => Call("Configure_Click", null, EventArgs.Empty), dlg =>
+            {
+                Radio(dlg, "System_Radio_Power_Restart").Checked = true;
+                ((Button)dlg.Controls.Find("Config_OK", true).Single()).PerformClick();
+            });
+            Assert.Equal(1, Field<Settings>("m_settings").SettingSystem.Power_On);
+
+            bool resumeShown = false;
+            ModalDriver.Run(() => Call("New_Items_Click", new ToolStripMenuItem { Tag = PRODUCT_E.PRODUCT_82.ToString() }, EventArgs.Empty),
+                ModalDriver.Answer(DialogResult.No),
+                dlg => { resumeShown = Radio(dlg, "System_Radio_Power_Resume").Checked; dlg.DialogResult = DialogResult.Cancel; });
+            Assert.True(resumeShown);
         }
     }
 }
