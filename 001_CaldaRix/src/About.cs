@@ -26,10 +26,6 @@ namespace CaldaRix
             get
             {
                 object[] attributes = typeof(About).Assembly.GetCustomAttributes(typeof(AssemblyInformationalVersionAttribute), false);
-                if (attributes.Length == 0)
-                {
-                    return typeof(About).Assembly.GetName().Version.ToString();
-                }
                 return ((AssemblyInformationalVersionAttribute)attributes[0]).InformationalVersion;
             }
         }

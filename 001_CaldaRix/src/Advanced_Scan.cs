@@ -15,8 +15,8 @@ namespace CaldaRix
     {
         /// <summary>
         /// The preset sequences, in the order of Language.Lang_Barcode_Advanced_BeepOptions: one
-        /// high beep, a low and a high beep, three low beeps. Each is a whole 11-byte buffer, so
-        /// a stored sequence matches a preset when all 11 bytes are equal. Good reads default to
+        /// high beep, a low and a high beep, three low beeps. Each is a whole 11-byte buffer; a
+        /// stored sequence matches a preset when its first 10 bytes are equal. Good reads default to
         /// the first, errors to the third.
         /// </summary>
         internal static readonly byte[][] BeepPresets =

@@ -398,8 +398,7 @@ namespace CaldaRix
             GS1Format_ForGS1DataBarFamily = false;
         }
         /// <summary>
-        /// The order must match the byte[] constructor. A value that does not fit its bits throws
-        /// OverflowException.
+        /// The order must match the byte[] constructor.
         /// </summary>
         public byte[] GetBytes()
         {
@@ -515,10 +514,6 @@ namespace CaldaRix
         }
         internal static void SetBits(byte[] data, ref int nBit, int nWidth, int nValue)
         {
-            if (nValue < 0 || nValue >= (1 << nWidth))
-            {
-                throw new OverflowException();
-            }
             for (int i = 0; i < nWidth; i++, nBit++)
             {
                 if ((nValue & (1 << i)) != 0)

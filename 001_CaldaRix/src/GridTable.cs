@@ -200,7 +200,7 @@ namespace CaldaRix
         /// Check the number of bytes chosen
         /// </summary>
         /// <returns>The message to show, or null when the length is accepted</returns>
-        internal string CheckInputLen()
+        private string CheckInputLen()
         {
             if (m_Input.Count < m_nMinLen)
                 return m_Lang.Lang_Msg_Grid_TooFewChar1 + " " + m_Lang.Lang_Msg_Grid_TooFewChar2;

@@ -124,13 +124,6 @@ namespace CaldaRix
             SetupReaderRows();
         }
 
-        /// <summary>
-        /// Everything is written as it changes; nothing is left to save.
-        /// </summary>
-        protected override void SaveSetting()
-        {
-        }
-
         #region "--- Reader settings and symbology lists ---"
 
         /// <summary>

@@ -217,7 +217,7 @@ namespace CaldaRix
             SetupControl();
         }
 
-        internal void Check_DisableWizard_CheckedChanged(object sender, EventArgs e)
+        private void Check_DisableWizard_CheckedChanged(object sender, EventArgs e)
         {
             if (m_bSettingUp)
                 return;
@@ -337,17 +337,17 @@ namespace CaldaRix
         #endregion
 
         #region Buttons
-        internal void Btn_Previous_Click(object sender, EventArgs e)
+        private void Btn_Previous_Click(object sender, EventArgs e)
         {
             ShowPage(m_nPage - 1);
         }
 
-        internal void Btn_Next_Click(object sender, EventArgs e)
+        private void Btn_Next_Click(object sender, EventArgs e)
         {
             ShowPage(m_nPage + 1);
         }
 
-        internal void Btn_Finish_Click(object sender, EventArgs e)
+        private void Btn_Finish_Click(object sender, EventArgs e)
         {
             // From the Welcome page: the defaults of the chosen model, whatever the later pages
             // were given before going back.
@@ -364,7 +364,7 @@ namespace CaldaRix
             this.Close();
         }
 
-        internal void Btn_Cancel_Click(object sender, EventArgs e)
+        private void Btn_Cancel_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
             this.Close();

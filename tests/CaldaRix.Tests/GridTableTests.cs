@@ -19,24 +19,36 @@ namespace CaldaRix.Tests
             Call(grid, "Grid_Table_CellClick", new DataGridViewCellEventArgs(c % 16, c / 16));
         }
 
+        // Presses OK; returns the warning it shows, or null when it shows none.
+        static string PressOK(GridTable grid)
+        {
+            string shown = null;
+            ModalDriver.Run(() => Call(grid, "Btn_OK_Click", System.EventArgs.Empty), box =>
+            {
+                shown = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                ModalDriver.Answer(DialogResult.OK)(box);
+            });
+            return shown;
+        }
+
         [Fact]
         public void OkAcceptsOnlyLengthsFromMinToMax()
         {
             Language lang = TestLang.Load();
             var grid = new GridTable(6, 3, GridTable.Grid_Type.Grid_ASCII, Encoding.ASCII.GetBytes("ab\0\0\0\0"), lang);
-            Assert.Equal(lang.Lang_Msg_Grid_TooFewChar1 + " " + lang.Lang_Msg_Grid_TooFewChar2, grid.CheckInputLen());
+            Assert.Equal(lang.Lang_Msg_Grid_TooFewChar1 + " " + lang.Lang_Msg_Grid_TooFewChar2, PressOK(grid));
+            Assert.NotEqual(DialogResult.OK, grid.DialogResult);
 
             foreach (char c in "c\r\0 ")
                 Click(grid, c);
-            Assert.Null(grid.CheckInputLen());
-            Call(grid, "Btn_OK_Click", System.EventArgs.Empty);
+            Assert.Null(PressOK(grid));
             Assert.Equal(DialogResult.OK, grid.DialogResult);
             Assert.Equal(new byte[] { (byte)'a', (byte)'b', (byte)'c', 13, 0, 32 }, grid.GetBuffer);
 
             Click(grid, 'x');
-            Assert.Equal(lang.Lang_Msg_Grid_TooManyChar, grid.CheckInputLen());
+            Assert.Equal(lang.Lang_Msg_Grid_TooManyChar, PressOK(grid));
             Call(grid, "Btn_Clear_Click", System.EventArgs.Empty);
-            Assert.Equal(lang.Lang_Msg_Grid_TooFewChar1 + " " + lang.Lang_Msg_Grid_TooFewChar2, grid.CheckInputLen());
+            Assert.Equal(lang.Lang_Msg_Grid_TooFewChar1 + " " + lang.Lang_Msg_Grid_TooFewChar2, PressOK(grid));
         }
 
         [Fact]

@@ -56,9 +56,6 @@ namespace CaldaRix.Tests
             RFID rfid = new RFID();
             rfid.DelayTime = 65279;
             Assert.Equal(65279, new RFID(rfid.GetBytes()).DelayTime);
-
-            code1D.Port1Redundancy = 4;
-            Assert.Throws<System.OverflowException>(() => code1D.GetBytes());
         }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using CaldaRix;
 using Xunit;
@@ -15,8 +17,18 @@ namespace CaldaRix.Tests
             return wizard;
         }
 
+        static T Ctl<T>(WizardHost wizard, string name)
+        {
+            return (T)typeof(WizardHost).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(wizard);
+        }
+
+        static void Press(WizardHost wizard, string button)
+        {
+            typeof(WizardHost).GetMethod(button + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wizard, new object[] { null, EventArgs.Empty });
+        }
+
         // A ByteTextBox holds one TextBox; typing into it writes the settings' buffer.
-        static void Type(ByteTextBox box, string text) => box.Controls[0].Text = text;
+        static void Type(WizardHost wizard, string box, string text) => Ctl<ByteTextBox>(wizard, box).Controls[0].Text = text;
 
         static string Text(byte[] buffer) => Utility.GetStringFromByteArr(buffer).TrimEnd('\0');
 
@@ -30,29 +42,29 @@ namespace CaldaRix.Tests
             bool completed = false;
             wizard.WizardCompleted += () => completed = true;
 
-            wizard.Combo_Product.SelectedIndex = Main.GetToolMenuIndex(product);
-            wizard.Btn_Next_Click(null, null);
-            wizard.Combo_ReaderType.SelectedIndex = 1;
+            Ctl<ComboBox>(wizard, "Combo_Product").SelectedIndex = Main.GetToolMenuIndex(product);
+            Press(wizard, "Btn_Next");
+            Ctl<ComboBox>(wizard, "Combo_ReaderType").SelectedIndex = 1;
             // Only the 8600 has keypad types to choose from.
-            Assert.Equal(product == PRODUCT_E.PRODUCT_86, wizard.Combo_KeypadType.Enabled);
-            if (wizard.Combo_KeypadType.Enabled)
-                wizard.Combo_KeypadType.SelectedIndex = 1;
-            Type(wizard.ByteInput_HomeURL, "http://host/");
+            Assert.Equal(product == PRODUCT_E.PRODUCT_86, Ctl<ComboBox>(wizard, "Combo_KeypadType").Enabled);
+            if (Ctl<ComboBox>(wizard, "Combo_KeypadType").Enabled)
+                Ctl<ComboBox>(wizard, "Combo_KeypadType").SelectedIndex = 1;
+            Type(wizard, "ByteInput_HomeURL", "http://host/");
 
-            wizard.Btn_Next_Click(null, null);
-            Type(wizard.ByteInput_SSID, "Office");
-            wizard.Radio_ShareKey.Checked = true;
-            wizard.Check_EAP.Checked = true;
-            Type(wizard.ByteInput_EAPIdentity, "me");
+            Press(wizard, "Btn_Next");
+            Type(wizard, "ByteInput_SSID", "Office");
+            Ctl<RadioButton>(wizard, "Radio_ShareKey").Checked = true;
+            Ctl<CheckBox>(wizard, "Check_EAP").Checked = true;
+            Type(wizard, "ByteInput_EAPIdentity", "me");
             // The security modes are exclusive: WPA2 clears EAP and disables its inputs.
-            wizard.Check_WPA2.Checked = true;
-            Assert.False(wizard.Check_EAP.Checked);
-            Assert.False(wizard.ByteInput_EAPIdentity.Enabled);
+            Ctl<CheckBox>(wizard, "Check_WPA2").Checked = true;
+            Assert.False(Ctl<CheckBox>(wizard, "Check_EAP").Checked);
+            Assert.False(Ctl<ByteTextBox>(wizard, "ByteInput_EAPIdentity").Enabled);
 
-            wizard.Btn_Next_Click(null, null);
-            Assert.True(wizard.Btn_Finish.Enabled);
-            Assert.False(wizard.Btn_Next.Enabled);
-            wizard.Btn_Finish_Click(null, null);
+            Press(wizard, "Btn_Next");
+            Assert.True(Ctl<Button>(wizard, "Btn_Finish").Enabled);
+            Assert.False(Ctl<Button>(wizard, "Btn_Next").Enabled);
+            Press(wizard, "Btn_Finish");
 
             Assert.True(completed);
             Assert.Equal(DialogResult.OK, wizard.DialogResult);
@@ -74,12 +86,12 @@ namespace CaldaRix.Tests
         {
             Language lang = TestLang.Load();
             WizardHost wizard = Start(lang, new Settings());
-            wizard.Combo_Product.SelectedIndex = Main.GetToolMenuIndex(PRODUCT_E.PRODUCT_86);
-            wizard.Btn_Next_Click(null, null);
-            Type(wizard.ByteInput_HomeURL, "http://host/");
-            wizard.Btn_Previous_Click(null, null);
+            Ctl<ComboBox>(wizard, "Combo_Product").SelectedIndex = Main.GetToolMenuIndex(PRODUCT_E.PRODUCT_86);
+            Press(wizard, "Btn_Next");
+            Type(wizard, "ByteInput_HomeURL", "http://host/");
+            Press(wizard, "Btn_Previous");
             // Finish on the Welcome page accepts the model's defaults.
-            wizard.Btn_Finish_Click(null, null);
+            Press(wizard, "Btn_Finish");
             Assert.Equal(DialogResult.OK, wizard.DialogResult);
             Assert.Equal(PRODUCT_E.PRODUCT_86, wizard.WizardHostTerminal.ProductID);
             Settings defaults = new Settings();
@@ -88,10 +100,10 @@ namespace CaldaRix.Tests
 
             Settings caller = new Settings();
             wizard = Start(lang, caller);
-            wizard.Btn_Next_Click(null, null);
-            wizard.Btn_Next_Click(null, null);
-            Type(wizard.ByteInput_SSID, "Office");
-            wizard.Btn_Cancel_Click(null, null);
+            Press(wizard, "Btn_Next");
+            Press(wizard, "Btn_Next");
+            Type(wizard, "ByteInput_SSID", "Office");
+            Press(wizard, "Btn_Cancel");
             Assert.Equal(DialogResult.Cancel, wizard.DialogResult);
             Assert.Null(wizard.WizardHostSettings);
             Assert.Equal("WLAN", Text(caller.SettingWifi.SSID));
@@ -101,8 +113,8 @@ namespace CaldaRix.Tests
             {
                 CaldaRix.Properties.Settings.Default.EnableWizard = true;
                 wizard = Start(lang, new Settings());
-                Assert.False(wizard.Check_DisableWizard.Checked);
-                wizard.Check_DisableWizard.Checked = true;
+                Assert.False(Ctl<CheckBox>(wizard, "Check_DisableWizard").Checked);
+                Ctl<CheckBox>(wizard, "Check_DisableWizard").Checked = true;
                 Assert.False(CaldaRix.Properties.Settings.Default.EnableWizard);
             }
             finally

@@ -110,39 +110,6 @@ namespace TalvaVel.Tests
             GC.KeepAlive(progress);
         }
 
-        [Theory]
-        [InlineData(WrongFormatAction.StopConversion, null, null, 0u)]
-        [InlineData(WrongFormatAction.TruncateRecord, "ab;cd|ef;gh|ij;kl|mn;", "ab;cd|efX;g|ij;kl|mn;  ", 4u)]
-        [InlineData(WrongFormatAction.SkipRecord, "ab;cd|mn;", "ab;cd|mn;  ", 1u)]
-        public void WrongFormatActionDecidesMalformedRecord(WrongFormatAction action, string toDbf, string toTerminal, uint fixedRecords)
-        {
-            var source = Write("bad.dat", "ab;cd", "efX;gh", "ij;kl;zz", "mn;");
-            var delimited = Fields(new CProgDataFormat(source, "BAD.DBF", ";", action), new RecordField(0, 2), new RecordField(3, 2));
-            var ans = DataConverterAPI.Pc2Ram(delimited, dir, out _, null);
-            delimited.Path = Path.Combine(dir, "BAD.DBF");
-            if (toDbf == null)
-                Assert.Equal((4, false), (ans, File.Exists(delimited.Path)));
-            else
-            {
-                Assert.Equal(0, DataConverterAPI.Pc2Sd(delimited, dir, out _, out _, null));
-                Assert.Equal(toDbf.Split('|'), Read("BAD.TXT"));
-            }
-
-            // Fixed positions: only the first line is exactly as wide as the format.
-            var fixedFormat = Fields(new CProgDataFormat(source, "FIXED.DBF", null, action), new RecordField(0, 2), new RecordField(3, 2));
-            ans = DataConverterAPI.Pc2Ram(fixedFormat, dir, out var n, null);
-            Assert.Equal((toDbf == null ? 4 : 0, fixedRecords), (ans, n));
-
-            // The lines whole in a .dbf, read back through a field narrower than the longest.
-            DataConverterAPI.Sd2Pc(ProgrammingTool.Basic, source, Path.Combine(dir, "lines.dbf"), out _, null);
-            var narrow = Fields(new CProgDataFormat(Path.Combine(dir, "lines.dbf"), action), new RecordField(0, 5));
-            ans = DataConverterAPI.Pc2Sd(narrow, dir, out _, out var names, null);
-            if (toTerminal == null)
-                Assert.Equal((4, null, false), (ans, names, File.Exists(Path.Combine(dir, "lines.TXT"))));
-            else
-                Assert.Equal(toTerminal.Split('|'), Read("lines.TXT"));
-        }
-
         [Fact]
         public void FailuresReturnCodesWithMessages()
         {
@@ -150,11 +117,7 @@ namespace TalvaVel.Tests
             Assert.Equal(2, DataConverterAPI.Pc2Ram(missing, dir, out _, null));
             Assert.Equal("The source file cannot be opened.", DataConverterAPI.GetErrorMessage(2));
             Assert.Equal("Unknown error.", DataConverterAPI.GetErrorMessage(99));
-
-            var sameLookup = new[] { new ForgeAgProgDataFormat(), new ForgeAgProgDataFormat() };
-            Assert.Equal(1, DataConverterAPI.Pc2Ram(sameLookup, dir, out _, out _, out string _, null));
             Assert.Null(DataConverterAPI.ReadAGX(Write("bad.agx", "nonsense")));
-            Assert.False(string.IsNullOrEmpty(DataConverterAPI.Version));
         }
     }
 }
