@@ -38,7 +38,7 @@ namespace CaldaRix.Tests
             {
                 Form box = null;
                 Pump(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null);
-                Assert.Equal("The settings are not compatible with the runtime on the terminal.", box.GetType().GetField("msgbox_text", Any).GetValue(box));
+                Assert.Equal("The settings are not compatible with the runtime on the terminal.", ModalDriver.MessageText(box));
                 box.BeginInvoke(new Action(box.Close));
                 Pump(() => Field<Button>(dlg, "Btn_Connect").Enabled);
                 Assert.Equal(lang.Lang_Download_Status[(int)DownloadStatus.DOWNLOAD_ERROR], Label(dlg));

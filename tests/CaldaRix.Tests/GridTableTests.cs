@@ -25,7 +25,7 @@ namespace CaldaRix.Tests
             string shown = null;
             ModalDriver.Run(() => Call(grid, "Btn_OK_Click", System.EventArgs.Empty), box =>
             {
-                shown = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                shown = ModalDriver.MessageText(box);
                 ModalDriver.Answer(DialogResult.OK)(box);
             });
             return shown;

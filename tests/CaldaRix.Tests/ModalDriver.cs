@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace CaldaRix.Tests
@@ -33,6 +34,14 @@ namespace CaldaRix.Tests
                 timer.Dispose();
             }
             return next;
+        }
+
+        /// <summary>
+        /// The text a message box shows (Mono's message box form keeps it in msgbox_text).
+        /// </summary>
+        public static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
         }
 
         /// <summary>
