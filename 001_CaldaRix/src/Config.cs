@@ -191,6 +191,7 @@ namespace CaldaRix
             else
             {
                 Config_Tab.TabPages.Remove(Tab_RFID);
+                m_Config_PanelList.Remove(My_Panel_RFID);
             }
         }
 

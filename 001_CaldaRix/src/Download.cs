@@ -85,6 +85,7 @@ namespace CaldaRix
         {
             if (disposing && (components != null))
             {
+                m_Timer.Dispose();
                 components.Dispose();
             }
             base.Dispose(disposing);
@@ -474,6 +475,7 @@ namespace CaldaRix
         private void Connect_btn_Click(object sender, EventArgs e)
         {
             ClearDownloadInfo(false);
+            m_ReadString = "";
 
             if (CreateConnection() == true)
             {
@@ -482,7 +484,6 @@ namespace CaldaRix
 
             // Settings are saved even when the connection fails.
             SaveToProperties();
-            m_ReadString = "";
         }
 
         //【取消】按钮
@@ -518,7 +519,7 @@ namespace CaldaRix
                     {
                         // CreateConnection itself sends VERSION and starts the timer, so nothing
                         // more is done here.
-                        if (CreateConnection() == true)
+                        if ((bool)this.Invoke(new Func<bool>(CreateConnection)) == true)
                         {
                             this.BeginInvoke(new Action(delegate
                             {
@@ -532,6 +533,7 @@ namespace CaldaRix
                         }
                     }
                     ClearDownloadInfo(true);
+                    m_DownloadInfo.Status = DownloadStatus.DOWNLOAD_INIT;
                     this.BeginInvoke(new Action(delegate
                     {
                         UpdateProgressStatus(DownloadStatus.DOWNLOAD_INIT);
@@ -606,6 +608,7 @@ namespace CaldaRix
                     if (m_DownloadInfo.Status == DownloadStatus.DOWNLOAD_INIT)
                     {
                         m_DownloadInfo.LastCmd = "";
+                        m_DownloadInfo.Status = DownloadStatus.DOWNLOAD_TRANS_DATA;
                         this.BeginInvoke(new Action(delegate
                         {
                             UpdateProgressStatus(DownloadStatus.DOWNLOAD_TRANS_DATA);
@@ -718,8 +721,8 @@ namespace CaldaRix
                         // The version is read from the reply's first "W": one character for the
                         // major part, then two for the minor part. The settings version is read
                         // the same way from index 1, so its first character is skipped. Substring
-                        // throws if fewer than three characters follow, and the catch below ends
-                        // the handling.
+                        // throws if fewer than three characters follow, and the catch below reports
+                        // the failed download.
                         int nIndex = m_ReadString.IndexOf("W");
                         string device_major = m_ReadString.Substring(nIndex + 1, 1);
                         string device_minor = m_ReadString.Substring(nIndex + 2, 2);
@@ -788,7 +791,11 @@ namespace CaldaRix
 	        }
 	        catch (Exception ex)
 	        {
-                
+                // A reply that cannot be handled, such as a version reply too short to read,
+                // ends like one that never came: the next tick reports the failed download.
+                m_ReadString = "";
+                m_DownloadInfo.Retry = INIT_Download_RETRY_MAX;
+                m_Timer.Start();
 	        }
 
         }
@@ -826,11 +833,12 @@ namespace CaldaRix
                         //清空缓存
                         try
                         {
+                            // Unread input is discarded; what is still to be written, such as the
+                            // last chunk, is let out before the port closes.
                             while (serialPort1.BytesToRead != 0 || serialPort1.BytesToWrite != 0)
-                            //这里也可以改为while(true)来确保一定清空！！（注意条件的来源！）
                             {
                                 serialPort1.DiscardInBuffer();
-                                serialPort1.DiscardOutBuffer();
+                                Thread.Sleep(10);
                             }
                         }
                         catch (System.IO.IOException ex)

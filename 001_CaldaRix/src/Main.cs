@@ -456,16 +456,18 @@ namespace CaldaRix
 
         private bool ShowWizard()
         {
-            WizardHost wizard = new WizardHost(m_Main_Language, m_settings, m_Terminal);
-            wizard.WizardCompleted += new WizardHost.WizardCompletedEventHandler(Main_WizardCompleted);
-            wizard.LoadWizard();
-            wizard.ShowDialog();
-
-            if (wizard.DialogResult == DialogResult.OK)
+            using (WizardHost wizard = new WizardHost(m_Main_Language, m_settings, m_Terminal))
             {
-                m_settings = new Settings(wizard.WizardHostSettings);
-                CreateTerminal(wizard.WizardHostTerminal.ProductID, m_Main_Language);
-                return true;
+                wizard.WizardCompleted += new WizardHost.WizardCompletedEventHandler(Main_WizardCompleted);
+                wizard.LoadWizard();
+                wizard.ShowDialog();
+
+                if (wizard.DialogResult == DialogResult.OK)
+                {
+                    m_settings = new Settings(wizard.WizardHostSettings);
+                    CreateTerminal(wizard.WizardHostTerminal.ProductID, m_Main_Language);
+                    return true;
+                }
             }
             return false;
         }
@@ -868,14 +870,18 @@ namespace CaldaRix
 
         private void Download_Settings_Click(object sender, EventArgs e)
         {
-            Download download = new Download(m_Main_Language, m_settings, m_Terminal);
-            download.ShowDialog(this);
+            using (Download download = new Download(m_Main_Language, m_settings, m_Terminal))
+            {
+                download.ShowDialog(this);
+            }
         }
 
         private void About_CaldaRix_Click(object sender, EventArgs e)
         {
-            About about = new About(m_Main_Language);
-            about.ShowDialog(this);
+            using (About about = new About(m_Main_Language))
+            {
+                about.ShowDialog(this);
+            }
         }
 
         private void Exit_Click(object sender, EventArgs e)
@@ -893,16 +899,18 @@ namespace CaldaRix
 
         private void Preference_Click(object sender, EventArgs e)
         {
-            Preferences preferences = new Preferences(m_Main_Language);
-            preferences.ShowDialog(this);
-
-            if (preferences.DialogResult == DialogResult.OK)
+            using (Preferences preferences = new Preferences(m_Main_Language))
             {
-                // The language file chosen in Preferences is reloaded, then every caption, the
-                // Config dialog and the tree are refreshed in it.
-                LoadLanguage(CaldaRix.Properties.Settings.Default.Language, ref m_Main_Language);
-                SetLanguage(m_Main_Language);
-                TreeView_Main.UpdateTree(m_settings, m_Main_Language, m_Terminal);
+                preferences.ShowDialog(this);
+
+                if (preferences.DialogResult == DialogResult.OK)
+                {
+                    // The language file chosen in Preferences is reloaded, then every caption, the
+                    // Config dialog and the tree are refreshed in it.
+                    LoadLanguage(CaldaRix.Properties.Settings.Default.Language, ref m_Main_Language);
+                    SetLanguage(m_Main_Language);
+                    TreeView_Main.UpdateTree(m_settings, m_Main_Language, m_Terminal);
+                }
             }
         }
         #endregion

@@ -1936,11 +1936,11 @@ namespace CaldaRix
 				// loop position. The table for the current keypad type must therefore only hold
 				// indices that fall inside KeyMapArray.
 				int iMapKeyValue = setting.SettingBrowser.KeyMapArray[arrKeyItem[i].Index];
-				bool isSwitchKey = (arrKeyItem[i].Index == setting.SettingRFID.SwitchKey);
+				bool isSwitchKey = terminal.RFIDEnable && setting.SettingRFID.WorkMode != 1 && (arrKeyItem[i].Index == setting.SettingRFID.SwitchKey);
 
-				// The key chosen as the RFID switch key is listed under the first hot-key name,
-				// whatever its entry in KeyMapArray holds. This matches the RFID section, which
-				// looks up the same SwitchKey.
+				// The key chosen as the RFID switch key in toggle mode is listed under the first
+				// hot-key name, whatever its entry in KeyMapArray holds. This matches the RFID
+				// section, which shows the switch key only in toggle mode.
 				if (isSwitchKey)
 				{
 					szTmp += lang.Lang_HotKey_KeyName[0];

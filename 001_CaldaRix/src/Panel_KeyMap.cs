@@ -1550,7 +1550,7 @@ namespace CaldaRix
 				// The setting is read through the table entry's Index, not the row number, so rows
 				// and array slots need not line up.
 				Int32 value = IBaseSettings.SettingBrowser.KeyMapArray[table[i].Index];
-				Boolean isHotKey = table[i].Index == IBaseSettings.SettingRFID.SwitchKey;
+				Boolean isHotKey = IBaseTerminal.RFIDEnable && IBaseSettings.SettingRFID.WorkMode != 1 && table[i].Index == IBaseSettings.SettingRFID.SwitchKey;
 				
 				// キー名
 				tmpKeyLabel = Label_Key_Name + (i + 1).ToString();
@@ -1642,12 +1642,10 @@ namespace CaldaRix
 				}
 			}
 
-			// Rows 1–13 form the left column and rows 14–26 the right. With 13 keys or fewer, the
-			// right column's headers are hidden. Otherwise their visibility is left unchanged.
-			if (table.Length <= 13) {
-				Label_Title_Name_2.Visible = table.Length > 13;
-				Label_Title_Func_2.Visible = table.Length > 13;
-			}
+			// Rows 1–13 form the left column and rows 14–26 the right. The right column's headers
+			// show only with more than 13 keys.
+			Label_Title_Name_2.Visible = table.Length > 13;
+			Label_Title_Func_2.Visible = table.Length > 13;
 		}
 
 

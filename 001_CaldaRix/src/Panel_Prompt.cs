@@ -597,8 +597,8 @@ namespace CaldaRix {
             if (IsSettingUp)
                 return;
 
+            // Choosing a page only shows it; an edit flags the change.
             UpdateContent(e.Node);
-            SetModified();
         }
 
         private void Grid_Prompt_CellValueChanged(object sender, DataGridViewCellEventArgs e)

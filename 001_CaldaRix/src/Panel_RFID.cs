@@ -739,16 +739,16 @@ namespace CaldaRix
                 return;
             }
 
-            // This handler is wired to both radios and also fires for the one being unchecked.
-            // Every event except Toggle becoming checked goes to the else branch.
+            // This handler is wired to both radios and also fires for the one being unchecked,
+            // which changes nothing.
             if ((RadioButton)sender == Radio_Toggle && ((RadioButton)sender).Checked)
             {
                 IBaseSettings.SettingRFID.WorkMode = (byte)WORK_MODE_E.WORK_MODE_TOGGLE;
             }
-            else
+            else if (((RadioButton)sender).Checked)
             {
                 // Hybrid also forces the switch key combo to index 0. That fires the combo
-                // handler, which writes nothing for index 0.
+                // handler, which stores 0 (no switch key).
                 IBaseSettings.SettingRFID.WorkMode = (byte)WORK_MODE_E.WORK_MODE_HYBRID;
                 // Always on
                 Combo_SwitchKey.SelectedIndex = (int)CONTROL_E.CONTROL_ALWAYSENABLE;
@@ -825,13 +825,16 @@ namespace CaldaRix
 
             int iIndex = ((ComboBox)sender).SelectedIndex;
 
-            // Index 0 is the disable entry. Selecting it writes nothing, so SwitchKey keeps
-            // whatever value it held before.
+            // Index 0 is the disable entry, stored as 0 (no switch key).
             if (iIndex != 0)
             {
                 // Reverses the i + 1 offset used when filling the combo. For example, index 3
                 // stores MapTable[2].Index.
                 IBaseSettings.SettingRFID.SwitchKey = IBaseTerminal.KeyMapTable(IBaseSettings.SettingSystem.Keypad_Type)[iIndex - 1].Index;
+            }
+            else
+            {
+                IBaseSettings.SettingRFID.SwitchKey = 0;
             }
         }
 

@@ -508,15 +508,18 @@ namespace CaldaRix {
 
 				// The swatch takes its colour from ColorArr by index while the text comes from the
 				// item, so Lang_ColorArr must follow ColorArr's order and have at most 16 entries.
-				g.FillRectangle(new SolidBrush(Color.FromName(ColorArr[e.Index])), rect.X + 1, rect.Y + 1, 100, rect.Height - 2);
-				g.DrawRectangle(new Pen(new SolidBrush(System.Drawing.Color.DarkGray)), new Rectangle(rect.X + 1, rect.Y + 1, 100, rect.Height - 2));
+				using (SolidBrush swatch = new SolidBrush(Color.FromName(ColorArr[e.Index])))
+					g.FillRectangle(swatch, rect.X + 1, rect.Y + 1, 100, rect.Height - 2);
+				using (Pen border = new Pen(System.Drawing.Color.DarkGray))
+					g.DrawRectangle(border, new Rectangle(rect.X + 1, rect.Y + 1, 100, rect.Height - 2));
 
 				SizeF sizef = e.Graphics.MeasureString(colorString, e.Font);
 				// Example: a row 18 pixels high with text 12 high gives y = 3, so the text starts
 				// at Bottom - 15 with 3 pixels spare above and below.
 				int y = Convert.ToInt32(rect.Height / 2 - sizef.Height / 2);
 
-				g.DrawString(colorString, e.Font, new SolidBrush(e.ForeColor), rect.X + 106, rect.Bottom - sizef.Height - y);
+				using (SolidBrush text = new SolidBrush(e.ForeColor))
+					g.DrawString(colorString, e.Font, text, rect.X + 106, rect.Bottom - sizef.Height - y);
 			}
 			e.DrawFocusRectangle();
 		}

@@ -441,16 +441,16 @@ namespace CaldaRix
 
     private void Input_EnabledChanged(object sender, EventArgs e)
     {
-      if (this.IsSettingUp)
-        return;
-
       // The sender must derive from TextBox or this cast throws. Disabled inputs take the control
-      // colour so they read as inactive.
+      // colour so they read as inactive, during setup too.
       TextBox Ctrl = (TextBox)sender;
       if (Ctrl.Enabled)
         Ctrl.BackColor = SystemColors.Window;
       else
         Ctrl.BackColor = SystemColors.Control;
+
+      if (this.IsSettingUp)
+        return;
 
       this.SetModified();
     }

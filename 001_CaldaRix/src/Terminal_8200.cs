@@ -12,7 +12,8 @@ namespace CaldaRix
         {
             Product_ID = PRODUCT_E.PRODUCT_82;
 
-            Keypad_Num = 2;
+            // One keypad layout, matching the single KeyMap_Table row below.
+            Keypad_Num = 1;
 
             // Three interfaces with no Fast VPort, matching menu row 10's three items.
             Comm_Interface_List = new COMM_INTERFACE[] 

@@ -211,7 +211,7 @@ namespace TalvaVel
                 }
 
                 for (var i = 0; i < fileNames.Length; i++)
-                    Marshal.FreeHGlobal(fileNames[i]);
+                    Marshal.FreeCoTaskMem(fileNames[i]);
             }
             finally
             {
@@ -328,7 +328,7 @@ namespace TalvaVel
                 }
 
                 for (var i = 0; i < fileNames.Length; i++)
-                    Marshal.FreeHGlobal(fileNames[i]);
+                    Marshal.FreeCoTaskMem(fileNames[i]);
             }
             finally
             {
@@ -447,7 +447,7 @@ namespace TalvaVel
             }
 
             for (var i = 0; i < 2; i++)
-                Marshal.FreeHGlobal(fileNames[i]);
+                Marshal.FreeCoTaskMem(fileNames[i]);
 
             Marshal.FreeCoTaskMem(convStruct.program.formatData);
             GC.Collect();
@@ -529,6 +529,7 @@ namespace TalvaVel
 
             //Create memory buffers
             IntPtr buff1 = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(CProgramStruct)) * tableCount);
+            IntPtr ownBuffer = buff1;
 
             // CProgramStruct entries are laid out back to back, stepping by their marshaled size.
             var startAddr = buff1.ToInt64();
@@ -650,6 +651,9 @@ namespace TalvaVel
                 Marshal.FreeCoTaskMem(tableInfo[i].formatData);
             }
 
+            // The block allocated here is freed unless it went to AgxReleaseFormatInfo.
+            if (forgeAgProgs == null || buff1 != ownBuffer)
+                Marshal.FreeCoTaskMem(ownBuffer);
             buff1 = IntPtr.Zero;
 
             // Null when AgxGetFormatInfo returned a nonzero code.
@@ -758,8 +762,9 @@ namespace TalvaVel
                 }
             }
 
-            // The native side writes the output file name into this builder.
-            var sb = new System.Text.StringBuilder("");
+            // The native side writes the output file name into this builder, which holds up to
+            // 260 characters like the other file name buffers.
+            var sb = new System.Text.StringBuilder(260);
 
             var ans=Pc2RamForgeAg(convStructArray,
                                      dataFormatArray.Length,
@@ -953,9 +958,14 @@ namespace TalvaVel
 
                 convStructArrayInt[i].delimited = dataFormatArray[i].IsRecordDelimited ? dataFormatArray[i].Delimiter[0].ToString() : null;
 
-                // A null or empty DbfFileName throws before the native call is made.
+                // A null or empty DbfFileName throws before the native call is made, after the
+                // field blocks of the earlier formats are freed.
                 if (String.IsNullOrEmpty(dataFormatArray[i].DbfFileName))
+                {
+                    for (var k = 0; k < i; k++)
+                        Marshal.FreeCoTaskMem(convStructArrayInt[k].formatData);
                     throw new System.ArgumentNullException("DbfFileName is missing"); 
+                }
                 else
 					convStructArrayInt[i].fileno = dataFormatArray[i].DbfFileName;
 

@@ -127,11 +127,13 @@ namespace CaldaRix.Tests
         {
             var panel = Open<Panel_RFID>(PRODUCT_E.PRODUCT_86, out Settings settings, out TerminalBase terminal);
             settings.SettingRFID.DelimiterChar = (byte)';';
+            settings.SettingRFID.SwitchKey = 128;      // F1
             panel.SetControlValue(settings, terminal);
             Ctl<RadioButton>(panel, "Radio_Hybrid").Checked = true;
             settings.SettingRFID.DelimiterChar = 0;   // SaveSettings writes the grid box's byte back
             panel.SaveSettings();
             Assert.Equal(1, settings.SettingRFID.WorkMode);
+            Assert.Equal(0, settings.SettingRFID.SwitchKey);   // hybrid disables the switch key
             Assert.Equal((byte)';', settings.SettingRFID.DelimiterChar);
         }
     }

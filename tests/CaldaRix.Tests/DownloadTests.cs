@@ -47,6 +47,21 @@ namespace CaldaRix.Tests
             });
         }
 
+        [Fact]
+        public void UnreadableVersionReplyEndsAsFailedDownload()
+        {
+            Run("W0", -1, (dlg, lang, log, image, received) =>
+            {
+                Form box = null;
+                Pump(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null);
+                Assert.Equal(lang.Lang_Error_DownloadFail, ModalDriver.MessageText(box));
+                box.BeginInvoke(new Action(box.Close));
+                Pump(() => Field<Button>(dlg, "Btn_Connect").Enabled);
+                Assert.Equal(lang.Lang_Download_Status[(int)DownloadStatus.DOWNLOAD_ERROR], Label(dlg));
+                Assert.DoesNotContain("got CIPHER", log);
+            });
+        }
+
         static void Run(string version, int garble, Action<Download, Language, List<string>, byte[], string> check)
         {
             Language lang = TestLang.Load();

@@ -152,6 +152,7 @@ namespace CaldaRix.Utilities
                 SetupGridInputText();
             }
 
+            dlg.Dispose();
             dlg = null;
         }
 
