@@ -533,8 +533,8 @@ namespace CaldaRix
                         }
                     }
                     ClearDownloadInfo(true);
-                    m_DownloadInfo.Status = DownloadStatus.DOWNLOAD_INIT;
-                    this.BeginInvoke(new Action(delegate
+                    // Invoke, not BeginInvoke: the status is INIT before VERSION is sent.
+                    this.Invoke(new Action(delegate
                     {
                         UpdateProgressStatus(DownloadStatus.DOWNLOAD_INIT);
                     }));
@@ -608,8 +608,9 @@ namespace CaldaRix
                     if (m_DownloadInfo.Status == DownloadStatus.DOWNLOAD_INIT)
                     {
                         m_DownloadInfo.LastCmd = "";
-                        m_DownloadInfo.Status = DownloadStatus.DOWNLOAD_TRANS_DATA;
-                        this.BeginInvoke(new Action(delegate
+                        // Invoke, not BeginInvoke: the next ACK or NAK must find the status
+                        // already changed.
+                        this.Invoke(new Action(delegate
                         {
                             UpdateProgressStatus(DownloadStatus.DOWNLOAD_TRANS_DATA);
                         }));
