@@ -36,13 +36,7 @@ namespace CaldaRix.Tests
         {
             Run("W104", -1, (dlg, lang, log, image, received) =>
             {
-                Form box = null;
-                Pump(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null);
-                Assert.Equal("The settings are not compatible with the runtime on the terminal.", ModalDriver.MessageText(box));
-                box.BeginInvoke(new Action(box.Close));
-                Pump(() => Field<Button>(dlg, "Btn_Connect").Enabled);
-                Assert.Equal(lang.Lang_Download_Status[(int)DownloadStatus.DOWNLOAD_ERROR], Label(dlg));
-                Assert.DoesNotContain("got CIPHER", log);
+                EndsInError(dlg, lang, log, "The settings are not compatible with the runtime on the terminal.");
                 Assert.False(File.Exists(received));
             });
         }
@@ -50,16 +44,22 @@ namespace CaldaRix.Tests
         [Fact]
         public void UnreadableVersionReplyEndsAsFailedDownload()
         {
-            Run("W0", -1, (dlg, lang, log, image, received) =>
-            {
-                Form box = null;
-                Pump(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null);
-                Assert.Equal(lang.Lang_Error_DownloadFail, ModalDriver.MessageText(box));
-                box.BeginInvoke(new Action(box.Close));
-                Pump(() => Field<Button>(dlg, "Btn_Connect").Enabled);
-                Assert.Equal(lang.Lang_Download_Status[(int)DownloadStatus.DOWNLOAD_ERROR], Label(dlg));
-                Assert.DoesNotContain("got CIPHER", log);
-            });
+            Run("W0", -1, (dlg, lang, log, image, received) => EndsInError(dlg, lang, log, lang.Lang_Error_DownloadFail));
+        }
+
+        /// <summary>
+        /// A message box shows message; closing it (no retry) leaves the dialog in Error with
+        /// Connect enabled again, and CIPHER was never sent.
+        /// </summary>
+        static void EndsInError(Download dlg, Language lang, List<string> log, string message)
+        {
+            Form box = null;
+            Pump(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null);
+            Assert.Equal(message, ModalDriver.MessageText(box));
+            box.BeginInvoke(new Action(box.Close));
+            Pump(() => Field<Button>(dlg, "Btn_Connect").Enabled);
+            Assert.Equal(lang.Lang_Download_Status[(int)DownloadStatus.DOWNLOAD_ERROR], Label(dlg));
+            Assert.DoesNotContain("got CIPHER", log);
         }
 
         static void Run(string version, int garble, Action<Download, Language, List<string>, byte[], string> check)
