@@ -12,15 +12,15 @@ public sealed class CProgDataFormat : DataFormat
     /// Leaves path, database file name and delimiter null and stops conversion on a malformed
     /// record.
     /// </summary>
-    public CProgDataFormat() : this((string)null, (string)null, (string)null, WrongFormatAction.StopConversion)
+    public CProgDataFormat() : this(null, null, null, WrongFormatAction.StopConversion)
     {
     }
 
-    public CProgDataFormat(string path, WrongFormatAction actionTakenWhenFormatIsWrong) : this(path, (string)null, (string)null, actionTakenWhenFormatIsWrong)
+    public CProgDataFormat(string path, WrongFormatAction actionTakenWhenFormatIsWrong) : this(path, null, null, actionTakenWhenFormatIsWrong)
     {
     }
 
-    public CProgDataFormat(string path, string delimiter, WrongFormatAction actionTakenWhenFormatIsWrong) : this(path, (string)null, delimiter, actionTakenWhenFormatIsWrong)
+    public CProgDataFormat(string path, string delimiter, WrongFormatAction actionTakenWhenFormatIsWrong) : this(path, null, delimiter, actionTakenWhenFormatIsWrong)
     {
     }
 

@@ -435,8 +435,8 @@ namespace TalvaVel
             outputFileName = null;
             if (ans == 0)
             {
-                outputFileName = new String[2];
-                for (var i = 0; i < 2; i++)
+                outputFileName = new String[fileNames.Length];
+                for (var i = 0; i < fileNames.Length; i++)
                 {
                     // Reading stops at the first zero pointer.
                     if (fileNames[i] == IntPtr.Zero)
@@ -446,7 +446,7 @@ namespace TalvaVel
                 }
             }
 
-            for (var i = 0; i < 2; i++)
+            for (var i = 0; i < fileNames.Length; i++)
                 Marshal.FreeCoTaskMem(fileNames[i]);
 
             Marshal.FreeCoTaskMem(convStruct.program.formatData);
@@ -528,11 +528,11 @@ namespace TalvaVel
             var tableInfo = new CProgramStruct[tableCount];
 
             //Create memory buffers
-            IntPtr buff1 = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(CProgramStruct)) * tableCount);
-            IntPtr ownBuffer = buff1;
+            IntPtr formatInfo = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(CProgramStruct)) * tableCount);
+            IntPtr ownBuffer = formatInfo;
 
             // CProgramStruct entries are laid out back to back, stepping by their marshaled size.
-            var startAddr = buff1.ToInt64();
+            var startAddr = formatInfo.ToInt64();
 
             for (i = 0; i < tableCount; i++)
             {
@@ -555,13 +555,13 @@ namespace TalvaVel
 
             ForgeAgProgDataFormat[] forgeAgProgs = null;
 
-            // buff1 is passed by ref, so the native reader may return a different pointer in it.
+            // formatInfo is passed by ref, so the native reader may return a different pointer in it.
             // Only txtFileCnt entries are valid afterwards.
-            if (AgxGetFormatInfo(path, ref buff1, ref txtFileCnt) == 0)
+            if (AgxGetFormatInfo(path, ref formatInfo, ref txtFileCnt) == 0)
             {
                 //Read file's contents
                 forgeAgProgs = new ForgeAgProgDataFormat[txtFileCnt];
-                ptr = buff1;
+                ptr = formatInfo;
 
                 // action is declared outside the loop. An unknown error action keeps the value
                 // from the previous table, or StopConversion-equivalent default for the first.
@@ -642,7 +642,7 @@ namespace TalvaVel
                 }
 
                 //free AGX file data
-                AgxReleaseFormatInfo(buff1);
+                AgxReleaseFormatInfo(formatInfo);
             }
 
             //free memory
@@ -652,9 +652,9 @@ namespace TalvaVel
             }
 
             // The block allocated here is freed unless it went to AgxReleaseFormatInfo.
-            if (forgeAgProgs == null || buff1 != ownBuffer)
+            if (forgeAgProgs == null || formatInfo != ownBuffer)
                 Marshal.FreeCoTaskMem(ownBuffer);
-            buff1 = IntPtr.Zero;
+            formatInfo = IntPtr.Zero;
 
             // Null when AgxGetFormatInfo returned a nonzero code.
             return forgeAgProgs;
@@ -710,15 +710,15 @@ namespace TalvaVel
 
                 switch(dataFormatArray[i].ActionTakenWhenFormatIsWrong)
                 {
-                    case (WrongFormatAction.StopConversion):
+                    case WrongFormatAction.StopConversion:
                         convStructArray[i].program.errorAction = ACTIONTAKEN.ACTION_QUIT;
                         break;
 
-                    case (WrongFormatAction.TruncateRecord):
+                    case WrongFormatAction.TruncateRecord:
                         convStructArray[i].program.errorAction = ACTIONTAKEN.ACTION_TRUNCATE;
                         break;
 
-                    case (WrongFormatAction.SkipRecord):
+                    case WrongFormatAction.SkipRecord:
                         convStructArray[i].program.errorAction = ACTIONTAKEN.ACTION_CONTINUE;
                         break;
                 }
@@ -764,7 +764,7 @@ namespace TalvaVel
 
             // The native side writes the output file name into this builder, which holds up to
             // 260 characters like the other file name buffers.
-            var sb = new System.Text.StringBuilder(260);
+            var sb = new StringBuilder(260);
 
             var ans=Pc2RamForgeAg(convStructArray,
                                      dataFormatArray.Length,
@@ -818,61 +818,61 @@ namespace TalvaVel
                                          ProgressCallback callback)
         {
             // One struct per format, marshaled as an array together with its count.
-            CConvertStruct2[] convStructArray2 = new CConvertStruct2[dataFormatArray.Length];
+            CConvertStruct2[] convStructArray = new CConvertStruct2[dataFormatArray.Length];
             CProgRecStruct[][] recordFieldArray = new CProgRecStruct[dataFormatArray.Length][];
 
             for (var i = 0; i < dataFormatArray.Length; i++)
             {
-                convStructArray2[i].path = dataFormatArray[i].Path;
+                convStructArray[i].path = dataFormatArray[i].Path;
 
                 switch (dataFormatArray[i].ActionTakenWhenFormatIsWrong)
                 {
-                    case (WrongFormatAction.StopConversion):
-                        convStructArray2[i].errorAction = ACTIONTAKEN.ACTION_QUIT;
+                    case WrongFormatAction.StopConversion:
+                        convStructArray[i].errorAction = ACTIONTAKEN.ACTION_QUIT;
                         break;
 
-                    case (WrongFormatAction.TruncateRecord):
-                        convStructArray2[i].errorAction = ACTIONTAKEN.ACTION_TRUNCATE;
+                    case WrongFormatAction.TruncateRecord:
+                        convStructArray[i].errorAction = ACTIONTAKEN.ACTION_TRUNCATE;
                         break;
 
-                    case (WrongFormatAction.SkipRecord):
-                        convStructArray2[i].errorAction = ACTIONTAKEN.ACTION_CONTINUE;
+                    case WrongFormatAction.SkipRecord:
+                        convStructArray[i].errorAction = ACTIONTAKEN.ACTION_CONTINUE;
                         break;
                 }
 
                 // Only the first delimiter character is sent.
-                convStructArray2[i].delimited = dataFormatArray[i].IsRecordDelimited ? dataFormatArray[i].Delimiter[0].ToString() : null;
+                convStructArray[i].delimited = dataFormatArray[i].IsRecordDelimited ? dataFormatArray[i].Delimiter[0].ToString() : null;
 
                 // A value not listed leaves fileno at its default.
                 switch (dataFormatArray[i].DbfFileName)
                 {
                     case BasicProgDbfFileName.F1:
-                        convStructArray2[i].fileno = BASICPROGDBFFILENAME.FILENO1;
+                        convStructArray[i].fileno = BASICPROGDBFFILENAME.FILENO1;
                         break;
                     case BasicProgDbfFileName.F2:
-                        convStructArray2[i].fileno = BASICPROGDBFFILENAME.FILENO2;
+                        convStructArray[i].fileno = BASICPROGDBFFILENAME.FILENO2;
                         break;
                     case BasicProgDbfFileName.F3:
-                        convStructArray2[i].fileno = BASICPROGDBFFILENAME.FILENO3;
+                        convStructArray[i].fileno = BASICPROGDBFFILENAME.FILENO3;
                         break;
                     case BasicProgDbfFileName.F4:
-                        convStructArray2[i].fileno = BASICPROGDBFFILENAME.FILENO4;
+                        convStructArray[i].fileno = BASICPROGDBFFILENAME.FILENO4;
                         break;
                     case BasicProgDbfFileName.F5:
-                        convStructArray2[i].fileno = BASICPROGDBFFILENAME.FILENO5;
+                        convStructArray[i].fileno = BASICPROGDBFFILENAME.FILENO5;
                         break;
                 }
 
-                convStructArray2[i].fieldCount = dataFormatArray[i].NumberOfRecordFields;
+                convStructArray[i].fieldCount = dataFormatArray[i].NumberOfRecordFields;
 
-                recordFieldArray[i] = new CProgRecStruct[convStructArray2[i].fieldCount];
+                recordFieldArray[i] = new CProgRecStruct[convStructArray[i].fieldCount];
 
                 // fieldCount × 12 bytes per format.
-                convStructArray2[i].formatData = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(CProgRecStruct)) * convStructArray2[i].fieldCount);
+                convStructArray[i].formatData = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(CProgRecStruct)) * convStructArray[i].fieldCount);
 
-                var startAddr = convStructArray2[i].formatData.ToInt64();
+                var startAddr = convStructArray[i].formatData.ToInt64();
 
-                for (var j = 0; j < convStructArray2[i].fieldCount; j++)
+                for (var j = 0; j < convStructArray[i].fieldCount; j++)
                 {
                     recordFieldArray[i][j].position = dataFormatArray[i].GetRecordFieldAt(j).Position;
                     recordFieldArray[i][j].length = dataFormatArray[i].GetRecordFieldAt(j).Length;
@@ -884,7 +884,7 @@ namespace TalvaVel
                 }
             }
 
-            var ans = Pc2RamBasicProg(convStructArray2,
+            var ans = Pc2RamBasicProg(convStructArray,
                                  dataFormatArray.Length,
                                  target,
                                  out numberOfFilesConverted,
@@ -894,7 +894,7 @@ namespace TalvaVel
 
             // Every format's field block is freed after the call, whatever the return code.
             for(var i=0; i< dataFormatArray.Length; i++)
-                Marshal.FreeCoTaskMem(convStructArray2[i].formatData);
+                Marshal.FreeCoTaskMem(convStructArray[i].formatData);
 
             return ans;
         }
@@ -934,51 +934,51 @@ namespace TalvaVel
                                          ProgressCallback callback)
         {
             // C formats carry the file name as a string rather than a numbered file.
-            var convStructArrayInt = new CConvertStruct3[dataFormatArray.Length];
+            var convStructArray = new CConvertStruct3[dataFormatArray.Length];
             var recordFieldArray = new CProgRecStruct[dataFormatArray.Length][];
 
             for (var i = 0; i < dataFormatArray.Length; i++)
             {
-                convStructArrayInt[i].path = dataFormatArray[i].Path;
+                convStructArray[i].path = dataFormatArray[i].Path;
 
                 switch (dataFormatArray[i].ActionTakenWhenFormatIsWrong)
                 {
-                    case (WrongFormatAction.StopConversion):
-                        convStructArrayInt[i].errorAction = ACTIONTAKEN.ACTION_QUIT;
+                    case WrongFormatAction.StopConversion:
+                        convStructArray[i].errorAction = ACTIONTAKEN.ACTION_QUIT;
                         break;
 
-                    case (WrongFormatAction.TruncateRecord):
-                        convStructArrayInt[i].errorAction = ACTIONTAKEN.ACTION_TRUNCATE;
+                    case WrongFormatAction.TruncateRecord:
+                        convStructArray[i].errorAction = ACTIONTAKEN.ACTION_TRUNCATE;
                         break;
 
-                    case (WrongFormatAction.SkipRecord):
-                        convStructArrayInt[i].errorAction = ACTIONTAKEN.ACTION_CONTINUE;
+                    case WrongFormatAction.SkipRecord:
+                        convStructArray[i].errorAction = ACTIONTAKEN.ACTION_CONTINUE;
                         break;
                 }
 
-                convStructArrayInt[i].delimited = dataFormatArray[i].IsRecordDelimited ? dataFormatArray[i].Delimiter[0].ToString() : null;
+                convStructArray[i].delimited = dataFormatArray[i].IsRecordDelimited ? dataFormatArray[i].Delimiter[0].ToString() : null;
 
                 // A null or empty DbfFileName throws before the native call is made, after the
                 // field blocks of the earlier formats are freed.
                 if (String.IsNullOrEmpty(dataFormatArray[i].DbfFileName))
                 {
                     for (var k = 0; k < i; k++)
-                        Marshal.FreeCoTaskMem(convStructArrayInt[k].formatData);
-                    throw new System.ArgumentNullException("DbfFileName is missing"); 
+                        Marshal.FreeCoTaskMem(convStructArray[k].formatData);
+                    throw new ArgumentNullException("DbfFileName is missing"); 
                 }
                 else
-					convStructArrayInt[i].fileno = dataFormatArray[i].DbfFileName;
+					convStructArray[i].fileno = dataFormatArray[i].DbfFileName;
 
-				convStructArrayInt[i].fieldCount = dataFormatArray[i].NumberOfRecordFields;
+				convStructArray[i].fieldCount = dataFormatArray[i].NumberOfRecordFields;
     
-                recordFieldArray[i] = new CProgRecStruct[convStructArrayInt[i].fieldCount];
+                recordFieldArray[i] = new CProgRecStruct[convStructArray[i].fieldCount];
 
                 // fieldCount × 12 bytes per format.
-                convStructArrayInt[i].formatData = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(CProgRecStruct)) * convStructArrayInt[i].fieldCount);
+                convStructArray[i].formatData = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(CProgRecStruct)) * convStructArray[i].fieldCount);
 
-                var startAddr = convStructArrayInt[i].formatData.ToInt64();
+                var startAddr = convStructArray[i].formatData.ToInt64();
 
-                for (var j = 0; j < convStructArrayInt[i].fieldCount; j++)
+                for (var j = 0; j < convStructArray[i].fieldCount; j++)
                 {
                     recordFieldArray[i][j].position = dataFormatArray[i].GetRecordFieldAt(j).Position;
                     recordFieldArray[i][j].length = dataFormatArray[i].GetRecordFieldAt(j).Length;
@@ -990,7 +990,7 @@ namespace TalvaVel
                 }
             }
 
-            var ans = Pc2RamCProg(convStructArrayInt,
+            var ans = Pc2RamCProg(convStructArray,
                                      dataFormatArray.Length,
                                      target,
                                      out numberOfFilesConverted,
@@ -1000,7 +1000,7 @@ namespace TalvaVel
 
 			// Every format's field block is freed after the call, whatever the return code.
 			for(var i=0; i< dataFormatArray.Length; i++)
-                Marshal.FreeCoTaskMem(convStructArrayInt[i].formatData);
+                Marshal.FreeCoTaskMem(convStructArray[i].formatData);
 
             return ans;
         }
@@ -1014,9 +1014,7 @@ namespace TalvaVel
             {   
                 // Reads ProductVersion from the assembly file on disk, not the assembly version
                 // attribute.
-                var fileVersion = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).ProductVersion;
-					
-                return fileVersion;
+                return FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).ProductVersion;
             }
         }
 
