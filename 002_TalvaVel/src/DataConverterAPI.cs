@@ -615,13 +615,13 @@ namespace TalvaVel
                                                     );
 
                     //Create RecordFields and add them to ForgeAgProgData in the for loop
-                    IntPtr ptr2 = data.formatData;
+                    IntPtr fieldPtr = data.formatData;
 
                     // fieldCount comes from the native data and decides how many records are read
                     // from formatData.
                     for (j = 0; j < data.fieldCount; j++)
                     {
-                        var oneRecordField = (CProgRecStruct)Marshal.PtrToStructure(ptr2, typeof(CProgRecStruct));
+                        var oneRecordField = (CProgRecStruct)Marshal.PtrToStructure(fieldPtr, typeof(CProgRecStruct));
 
                         forgeAgProgs[i].AddRecordField
                             (
@@ -631,9 +631,9 @@ namespace TalvaVel
                             );
 
                         //set to the next N of structure
-                        ptr2 = new IntPtr
+                        fieldPtr = new IntPtr
                             (
-                            ptr2.ToInt64() + Marshal.SizeOf(typeof(CProgRecStruct))
+                            fieldPtr.ToInt64() + Marshal.SizeOf(typeof(CProgRecStruct))
                             );
                     }
 
