@@ -25,10 +25,10 @@ namespace CaldaRix
             // Sixteen slots, one per encoding key handled in SetLangSysTab, in the order of those
             // else-if branches (index 0 to 15). Adding an encoding means growing this array and
             // adding a branch with the next free index.
-            this.lang_Sys_EncodingList = new string[0x10];
+            this.lang_Sys_EncodingList = new string[(int)UtilityConst.Encoding_Enum.EMULATION_LANG_NUMS];
             this.lang_Browser_InputModeOption = new string[3];
-            this.lang_KeyMap_FuncName = new string[0x1c];
-            this.lang_HotKey_KeyName = new string[1];
+            this.lang_KeyMap_FuncName = new string[(int)UtilityConst.KeyMap_FuncName.FUNC_NUMS];
+            this.lang_HotKey_KeyName = new string[(int)UtilityConst.HotKey_Name_E.HotKey_Name_NUMS];
             this.lang_Prompt_MenuItemList = new string[12];
             this.lang_Prompt_MsgItemList = new string[6];
             this.lang_Barcode_Advanced_BeepOptions = new string[3];
@@ -57,19 +57,19 @@ namespace CaldaRix
             // runs past the end.
             for (int i = 0; i < 12; i++)
             {
-                this.lang_Prompt_82_Menu[i] = new string[15];
+                this.lang_Prompt_82_Menu[i] = new string[UtilityConst.PAGE_LINE_MAX];
             }
             for (int i = 0; i < 6; i++)
             {
-                this.lang_Prompt_82_Msg[i] = new string[15];
+                this.lang_Prompt_82_Msg[i] = new string[UtilityConst.PAGE_LINE_MAX];
             }
             for (int i = 0; i < 12; i++)
             {
-                this.lang_Prompt_86_Menu[i] = new string[15];
+                this.lang_Prompt_86_Menu[i] = new string[UtilityConst.PAGE_LINE_MAX];
             }
             for (int i = 0; i < 6; i++)
             {
-                this.lang_Prompt_86_Msg[i] = new string[15];
+                this.lang_Prompt_86_Msg[i] = new string[UtilityConst.PAGE_LINE_MAX];
             }
         }
 
