@@ -68,7 +68,7 @@ namespace CaldaRix
             m_Timer.AutoReset = true;
 
             RefreshPortOption();
-            m_DownloadInfo = new DownloadInfo(); ;
+            m_DownloadInfo = new DownloadInfo();
             // This holds one 103-byte frame.
             m_LastDataBuf = new byte[103];
 
@@ -580,12 +580,12 @@ namespace CaldaRix
             // would match again.
             if (!sValue.Contains("\r"))  //有时候获取不完整的比如回车，加接受带字符串再判断
             {
-                m_ReadString += string.Copy(sValue);
+                m_ReadString += sValue;
                 return;
             }
             else//[090509] 没有这一个就会出问题
             {
-                m_ReadString += string.Copy(sValue);
+                m_ReadString += sValue;
             }
 
             // The timer is stopped first so Timer_Elapsed cannot resend or count retries while

@@ -448,10 +448,10 @@ namespace CaldaRix
         /// </summary>
         private void SetupOpenSaveDlg()
         {
-            Open_Dlg.Filter = "Settings (*.CWS)|*.CWS;*.cws";
-            Save_Dlg.Filter = "Settings (*.CWS)|*.CWS;*.cws";
-            Open_Dlg.DefaultExt = "CWS";
-            Save_Dlg.DefaultExt = "CWS";
+            Open_Dlg.Filter = UtilityConst.SETTINGS_FILTER;
+            Save_Dlg.Filter = UtilityConst.SETTINGS_FILTER;
+            Open_Dlg.DefaultExt = UtilityConst.SETTINGS_DEFAULTEXT;
+            Save_Dlg.DefaultExt = UtilityConst.SETTINGS_DEFAULTEXT;
         }
 
         private bool ShowWizard()

@@ -608,8 +608,7 @@ namespace CaldaRix
 
             //MSI Group Digit Verification
             szTmp = lang.Lang_Symbo_More_1DMSIGroupDigitVerification + " : ";
-            int nTmp1 = setting.SettingReader.ReaderCode1D.VyMSICheck;
-            switch (nTmp1)
+            switch (setting.SettingReader.ReaderCode1D.VyMSICheck)
             {
                 case 0: szTmp += lang.Lang_Symbo_More_1DMSISingleModulo10; break;
                 case 1: szTmp += lang.Lang_Symbo_More_1DMSIDoubleModulo10; break;
@@ -897,14 +896,14 @@ namespace CaldaRix
             szTmp = "";
             // The AIM mark is read with a length of 2, against 1 for the GS replacement character
             // above.
-            GridTable.GetGridText(GridTable.Grid_Type.Grid_ASCII, setting.SettingReader.AIMark, ref szTmp, 2);
+            GridTable.GetGridText(GridTable.Grid_Type.Grid_ASCII, setting.SettingReader.AIMark, ref szTmp, UtilityConst.BARCODE_GS1_AIMARK_MAX_LEN);
             szTmp = lang.Lang_Symbo_More_GS1FormatAIMark + " " + szTmp;
             childNode.Nodes.Add(new TreeNode(szTmp));
 
 
             //FNC1 Separator for AIM signature
             szTmp = "";
-            GridTable.GetGridText(GridTable.Grid_Type.Grid_ASCII, setting.SettingReader.FsSep, ref szTmp, 2);
+            GridTable.GetGridText(GridTable.Grid_Type.Grid_ASCII, setting.SettingReader.FsSep, ref szTmp, UtilityConst.BARCODE_GS1_FIELDSEP_MAX_LEN);
 
             szTmp = lang.Lang_Symbo_More_GS1FormatFsSep + " " + szTmp;
 
@@ -1422,7 +1421,7 @@ namespace CaldaRix
             
             //AIM Code ID Character
             szTmp = "";
-            GridTable.GetGridText(GridTable.Grid_Type.Grid_ASCII, setting.SettingReader.AIMark, ref szTmp, 2);
+            GridTable.GetGridText(GridTable.Grid_Type.Grid_ASCII, setting.SettingReader.AIMark, ref szTmp, UtilityConst.BARCODE_GS1_AIMARK_MAX_LEN);
             szTmp = lang.Lang_Symbo_More_GS1FormatAIMark + " " + szTmp;
 
             childNode.Nodes.Add(new TreeNode(szTmp));
@@ -1430,7 +1429,7 @@ namespace CaldaRix
 
             //FNC1 Separator for AIM Code Id
             szTmp = "";
-            GridTable.GetGridText(GridTable.Grid_Type.Grid_ASCII, setting.SettingReader.FsSep, ref szTmp, 2);
+            GridTable.GetGridText(GridTable.Grid_Type.Grid_ASCII, setting.SettingReader.FsSep, ref szTmp, UtilityConst.BARCODE_GS1_FIELDSEP_MAX_LEN);
 
             szTmp = lang.Lang_Symbo_More_GS1FormatFsSep + " " + szTmp;
 
@@ -1784,7 +1783,7 @@ namespace CaldaRix
 			// is exactly 1, and 5 characters for any other value. 5 ASCII characters give the
 			// 40-bit key of 64-bit WEP, and 13 give the 104-bit key of 128-bit WEP. The same
 			// length is used for all four keys.
-			int i = setting.SettingWifi.WepKey_Len == 1 ? 13 : 5;
+			int i = setting.SettingWifi.WepKey_Len == 1 ? 13 : UtilityConst.WIFI_WEPKEY_64_MAX_LEN;
 			GridTable.GetGridText(GridTable.Grid_Type.Grid_ASCII, setting.SettingWifi.WepKey1, ref szTmp, i);
 			szTmp = lang.Lang_MainTree_Wifi_WEPKey1 + szTmp;
 			childNode.Nodes.Add(new TreeNode(szTmp));
@@ -1943,7 +1942,7 @@ namespace CaldaRix
 				// section, which shows the switch key only in toggle mode.
 				if (isSwitchKey)
 				{
-					szTmp += lang.Lang_HotKey_KeyName[0];
+					szTmp += lang.Lang_HotKey_KeyName[(int)UtilityConst.HotKey_Name_E.HotKey_Name_RFID_READER];
 				}
 				else
 				{

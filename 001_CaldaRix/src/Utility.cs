@@ -26,7 +26,7 @@ namespace CaldaRix
                 }
                 else
                 {
-                    rtValue = int.Parse( textBox.Text.ToString() );
+                    rtValue = int.Parse( textBox.Text );
                 }
             }
             catch ( System.Exception )
@@ -57,7 +57,7 @@ namespace CaldaRix
                 }
                 else
                 {
-                    rtValue = int.Parse( textBox.Text.ToString() );
+                    rtValue = int.Parse( textBox.Text );
                     if ( rtValue > nMax )
                     {
                         rtValue = nMax;
@@ -93,7 +93,7 @@ namespace CaldaRix
                 }
                 else
                 {
-                    rtValue = int.Parse( textBox.Text.ToString() );
+                    rtValue = int.Parse( textBox.Text );
 
                     if ( rtValue > nMax )
                     {
@@ -135,7 +135,7 @@ namespace CaldaRix
                 }
                 else
                 {
-                    rtValue = int.Parse( textBox.Text.ToString() );
+                    rtValue = int.Parse( textBox.Text );
                     if ( rtValue != ExValue )
                     {
                         if ( rtValue > nMax )
@@ -256,8 +256,6 @@ namespace CaldaRix
         /// </summary>
         internal static int CalculateRemainBytes( int nCurrentLen )
         {
-            int nRemean = 0;
-
             int nCompare = 512;
             // Uses a strict greater-than, so a length that lands exactly on a boundary stays in
             // that block instead of moving on to the next one.
@@ -265,9 +263,7 @@ namespace CaldaRix
             {
                 nCompare += 512;
             }
-            nRemean = nCompare - nCurrentLen;
-
-            return nRemean;
+            return nCompare - nCurrentLen;
         }
 
         #endregion
@@ -314,7 +310,7 @@ namespace CaldaRix
 
         internal static bool IsDoubleEncoding( int value )
         {
-            if ( value == 1 || value == 2 || value == 4 || value == 3 )
+            if ( value == (int)UtilityConst.Encoding_Enum.EMULATION_LANG_TC || value == (int)UtilityConst.Encoding_Enum.EMULATION_LANG_SC || value == (int)UtilityConst.Encoding_Enum.EMULATION_LANG_JP || value == (int)UtilityConst.Encoding_Enum.EMULATION_LANG_KR )
                 return true;
             return false;
         }
@@ -393,8 +389,7 @@ namespace CaldaRix
             }
             catch ( System.Exception )
             {
-                string message = "Failed to parse custome language file!";
-                MessageBox.Show( message, "Custome language file",
+                MessageBox.Show( "Failed to parse custome language file!", "Custome language file",
                                  MessageBoxButtons.OK, MessageBoxIcon.Exclamation );
             }
             finally
@@ -589,8 +584,7 @@ namespace CaldaRix
         {
             // Turns the literal two-character escapes "\r\n" in a language value into the platform
             // newline.
-            string szReplace = szBuf.Replace( "\\r\\n", System.Environment.NewLine );
-            return szReplace;
+            return szBuf.Replace( "\\r\\n", System.Environment.NewLine );
         }
 
         internal static void AddComboOptions( ComboBox combo, string value )
@@ -599,10 +593,10 @@ namespace CaldaRix
             // stay aligned with the option list.
             if ( value != null && value.Length > 0 )
             {
-                combo.Items.Add( value as object );
+                combo.Items.Add( value );
             }
             else
-                combo.Items.Add( " " as object );
+                combo.Items.Add( " " );
         }
 
         internal static int GetIndex( string value )
