@@ -26,7 +26,7 @@ namespace CaldaRix
 			else
 				Radio_LockDown_Off.Checked = true;
 
-			ByteInput_URLPassword.Setup(IBaseSettings.SettingBrowser.URLPassword, 15);
+			ByteInput_URLPassword.Setup(IBaseSettings.SettingBrowser.URLPassword, UtilityConst.BROWSER_URL_PASSWORD_MAX_INPUT_LEN);
 			EnableURLPassword();
 
 			SetupFontControl();
@@ -91,23 +91,23 @@ namespace CaldaRix
 		/// </summary>
 		private void SetupFontControl()
 		{
-			int dbcsFontIndicesLength = 0;
+			int fontIndicesLength = 0;
 			FONT_SIZE_E[] fontIndices = null;
 
 			// Clear first, so a rebuild does not duplicate sizes.
 			Combo_FontSize.Items.Clear();
 			if (Utility.IsDoubleEncoding(IBaseSettings.SettingSystem.Encoding) == true)
 			{
-                dbcsFontIndicesLength = IBaseTerminal.FontSizeDouble_Len;
+                fontIndicesLength = IBaseTerminal.FontSizeDouble_Len;
 				fontIndices = IBaseTerminal.FontSizeDouble;
 			}
 			else
 			{
-                dbcsFontIndicesLength = IBaseTerminal.FontSizeSingle_Len;
+                fontIndicesLength = IBaseTerminal.FontSizeSingle_Len;
                 fontIndices = IBaseTerminal.FontSizeSingle;
 			}
 
-			for (int i = 0; i < dbcsFontIndicesLength; i++)
+			for (int i = 0; i < fontIndicesLength; i++)
 			{
 				string fontSizeString = IBaseLanguage.Lang_FontSize[ (int)fontIndices[i] ];
 				if (fontSizeString != null && fontSizeString.Length > 0)

@@ -1579,7 +1579,7 @@ namespace CaldaRix
 						tmpCombo.Visible = false;
 					}
 					if (tmpLabel != null) {
-						tmpLabel.Text = IBaseLanguage.Lang_HotKey_KeyName[0];
+						tmpLabel.Text = IBaseLanguage.Lang_HotKey_KeyName[(int)UtilityConst.HotKey_Name_E.HotKey_Name_RFID_READER];
 						tmpLabel.Visible = true;
 					}
 				} else {
@@ -1609,7 +1609,7 @@ namespace CaldaRix
 			}
 
 			// Rows beyond the keypad's key count, up to the 26 built in the designer, are hidden.
-			for (Int32 i = table.Length; i < 26; i++)
+			for (Int32 i = table.Length; i < UtilityConst.BROWSER_KEY_MAX_NUMS; i++)
 			{
 				// キー名
 				tmpKeyLabel = Label_Key_Name + (i + 1).ToString();
@@ -1670,7 +1670,7 @@ namespace CaldaRix
 			try
 			{
 				ComboBox tmpCombo;
-				for (Int32 i = 0; i < 26; i++)
+				for (Int32 i = 0; i < UtilityConst.BROWSER_KEY_MAX_NUMS; i++)
 				{
 					tmpKeyLabel = Combo_Key_Name + (i + 1).ToString();
 					tmpCombo = (ComboBox)Panel.Controls[tmpKeyLabel];

@@ -430,7 +430,7 @@ namespace CaldaRix {
         protected override void SetupControl() 
         {
             // Limits the password to 8, matching the "1 ~ 8 digits" label.
-            this.ByteInput_MenuPassword.Setup(IBaseSettings.SettingMenu.MenuPassword, 8);
+            this.ByteInput_MenuPassword.Setup(IBaseSettings.SettingMenu.MenuPassword, UtilityConst.PROMPT_MENU_PASSWORD_MAX_INPUT_lEN);
 
             // special case for R82
             if (IBaseTerminal.ProductID == PRODUCT_E.PRODUCT_82)
@@ -509,7 +509,7 @@ namespace CaldaRix {
             // The Miscellaneous root has no texts of its own, so it shows an emptied grid.
             if(node.Name.Equals(SZ_Tree_Misc_Name))
             {
-                Grid_Prompt.Rows.Clear();;
+                Grid_Prompt.Rows.Clear();
                 ShowHideSecurity(false);
                 return;
             }
@@ -518,8 +518,8 @@ namespace CaldaRix {
 
             m_nCurrentIndex = Convert.ToInt32(node.Tag);
 
-            string[][] SZ_Default_Menu =(string[][])IBaseLanguage.GetPromptMenu((int)IBaseTerminal.ProductID);
-            string[][] SZ_Default_Msg = (string[][])IBaseLanguage.GetPromptMsg((int)IBaseTerminal.ProductID);
+            string[][] SZ_Default_Menu = IBaseLanguage.GetPromptMenu((int)IBaseTerminal.ProductID);
+            string[][] SZ_Default_Msg = IBaseLanguage.GetPromptMsg((int)IBaseTerminal.ProductID);
 
             // Tags split at 20. For example, Tag "22" loads message set 2 (Error), while Tag "9"
             // loads menu page 9 (Backlight).
@@ -543,7 +543,7 @@ namespace CaldaRix {
             string controlName = "";
             CheckBox Check_Security = null;
 
-            for (int i = 0; i < 20; i++)
+            for (int i = 0; i < UtilityConst.PROMPT_MENU_LOCKPAGE_MAX_NUMS; i++)
             {
                 controlName = "Check_Security_" + i.ToString();
                 Check_Security = (CheckBox)Panel_MenuSecurity.Controls[controlName];
@@ -618,9 +618,9 @@ namespace CaldaRix {
                 nLen = trueStr.Length;
                 // The entry is cut to its first 20 bytes. Setting the cell Value raises this
                 // handler again with the cut text, before the outer call stores the same bytes.
-                if (nLen > 20)
+                if (nLen > UtilityConst.PROMPT_MENU_PROMPT_MAX_INPUT_LEN)
                 {
-                    Array.Resize(ref trueStr, 20);
+                    Array.Resize(ref trueStr, UtilityConst.PROMPT_MENU_PROMPT_MAX_INPUT_LEN);
                     Grid_Prompt.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Utility.GetStringFromByteArr(trueStr);
                 }
             }

@@ -667,7 +667,7 @@ namespace CaldaRix
 
             // The value stored is whatever num holds after the check, starting from 0. Both Start
             // and MaxLen pass 255 as the limit.
-            Utility.CheckInputInt((TextBox)sender, 255, ref num);
+            Utility.CheckInputInt((TextBox)sender, UtilityConst.RFID_DATASTART_MAX, ref num);
             IBaseSettings.SettingRFID.DataStart = num;
         }
 
@@ -685,7 +685,7 @@ namespace CaldaRix
 
             int num = 0;
 
-            Utility.CheckInputInt((TextBox)sender, 255, ref num);
+            Utility.CheckInputInt((TextBox)sender, UtilityConst.RFID_DATALEN_MAX, ref num);
             IBaseSettings.SettingRFID.DataMax = num;
         }
 
@@ -721,7 +721,7 @@ namespace CaldaRix
             // Unlike the data fields, num starts at 1 and the limit passed is 65279.
             int num = 1;
 
-            Utility.CheckInputInt((TextBox)sender, 65279, ref num);
+            Utility.CheckInputInt((TextBox)sender, UtilityConst.RFID_DELAYSEC_MAX, ref num);
             IBaseSettings.SettingRFID.DelayTime = num;
         }
 

@@ -110,7 +110,7 @@ namespace CaldaRix {
 			}
 			// The combo lists 10..90 from index 0, so the index is seconds / 10 - 1. Example: 30
 			// seconds gives index 2. The change handler reverses this.
-			System_Combo_BKDuration.SelectedIndex = (int)(IBaseSettings.SettingSystem.Backlight_Duration / 10) - 1;
+			System_Combo_BKDuration.SelectedIndex = IBaseSettings.SettingSystem.Backlight_Duration / 10 - 1;
 
 			SetupKeypadControl();
 			if (IBaseSettings.SettingSystem.Key_Click == false) {
@@ -141,8 +141,8 @@ namespace CaldaRix {
 			// with no selection.
 			if (IBaseTerminal.ProductGeneration == PRODUCT_GENERATION.PRODUCT_GENERATION_NEW) {
 				Group_Color.Enabled = true;
-				System_Combo_BkColor.SelectedIndex = (int)(IBaseSettings.SettingSystem.BgColor[0]);
-				System_Combo_FgColor.SelectedIndex = (int)(IBaseSettings.SettingSystem.FgColor[0]);
+				System_Combo_BkColor.SelectedIndex = IBaseSettings.SettingSystem.BgColor[0];
+				System_Combo_FgColor.SelectedIndex = IBaseSettings.SettingSystem.FgColor[0];
 			} else {
 				Group_Color.Enabled = false;
 				System_Combo_BkColor.SelectedIndex = -1;
@@ -325,7 +325,7 @@ namespace CaldaRix {
 			// ValueInt is passed by ref and starts at 30. That 30 is what gets stored unless the
 			// check writes a value.
 			int ValueInt = 30;
-			Utility.CheckInputInt((TextBox)sender, 59940, ref ValueInt);
+			Utility.CheckInputInt((TextBox)sender, UtilityConst.SYSTEM_POWERDURATION_MAX, ref ValueInt);
 			IBaseSettings.SettingSystem.Auto_Power_Off = ValueInt;
 			SetModified();
 		}
@@ -338,7 +338,7 @@ namespace CaldaRix {
 				return;
 			}
 			int ValueInt = 30;
-			Utility.CheckInputInt((TextBox)sender, 30, 59940, 0, ref ValueInt);
+			Utility.CheckInputInt((TextBox)sender, UtilityConst.SYSTEM_POWERDURATION_MIN, UtilityConst.SYSTEM_POWERDURATION_MAX, 0, ref ValueInt);
 			IBaseSettings.SettingSystem.Auto_Power_Off = ValueInt;
 		}
 		#endregion

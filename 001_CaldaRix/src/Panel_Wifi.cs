@@ -240,7 +240,7 @@ namespace CaldaRix
       if (IBaseSettings.SettingWifi.WepKey_Len == 1)
         return 13;
       else
-        return 5;
+        return UtilityConst.WIFI_WEPKEY_64_MAX_LEN;
     }
 
     private void SetKeyControlLen()
