@@ -29,17 +29,17 @@ namespace CaldaRix
         public Advanced_Read()
         {
             byteCode_Leading = new byte[10];
-            bytePrefix = new byte[10];
-            byteSuffix = new byte[10];
-            byteReserved = new byte[471];
+            bytePrefix = new byte[UtilityConst.ADVANCED_PREFIX_SUFFIX_MAX_LEN];
+            byteSuffix = new byte[UtilityConst.ADVANCED_PREFIX_SUFFIX_MAX_LEN];
+            byteReserved = new byte[UtilityConst.ADVANCED_READ_RESERVED];
             Reset();
         }
         public Advanced_Read(Advanced_Read value)
         {
             byteCode_Leading = new byte[10];
-            bytePrefix = new byte[10];
-            byteSuffix = new byte[10];
-            byteReserved = new byte[471];
+            bytePrefix = new byte[UtilityConst.ADVANCED_PREFIX_SUFFIX_MAX_LEN];
+            byteSuffix = new byte[UtilityConst.ADVANCED_PREFIX_SUFFIX_MAX_LEN];
+            byteReserved = new byte[UtilityConst.ADVANCED_READ_RESERVED];
             Check_Leading = value.Check_Leading;
             Code_Leading = value.Code_Leading;
             Check_Len = value.Check_Len;
@@ -58,9 +58,9 @@ namespace CaldaRix
         public Advanced_Read(byte[] data)
         {
             byteCode_Leading = new byte[10];
-            bytePrefix = new byte[10];
-            byteSuffix = new byte[10];
-            byteReserved = new byte[471];
+            bytePrefix = new byte[UtilityConst.ADVANCED_PREFIX_SUFFIX_MAX_LEN];
+            byteSuffix = new byte[UtilityConst.ADVANCED_PREFIX_SUFFIX_MAX_LEN];
+            byteReserved = new byte[UtilityConst.ADVANCED_READ_RESERVED];
             int nIndex = 0;
             Check_Leading = Convert.ToBoolean(data[nIndex++]);
             Array.Copy(data, nIndex, byteCode_Leading, 0, 9);
@@ -72,9 +72,9 @@ namespace CaldaRix
             Partial_Len = data[nIndex++] + data[nIndex++] * 0x100;
             Add_Prefix = Convert.ToBoolean(data[nIndex++]);
             Array.Copy(data, nIndex, bytePrefix, 0, 9);
-            nIndex += 10;
+            nIndex += UtilityConst.ADVANCED_PREFIX_SUFFIX_MAX_LEN;
             Array.Copy(data, nIndex, byteSuffix, 0, 9);
-            nIndex += 10;
+            nIndex += UtilityConst.ADVANCED_PREFIX_SUFFIX_MAX_LEN;
             Auto_Enter = Convert.ToBoolean(data[nIndex++]);
         }
         /// <summary>
@@ -91,8 +91,8 @@ namespace CaldaRix
             Partial_Begin = 1;
             Partial_Len = 0;
             Add_Prefix = false;
-            Array.Clear(bytePrefix, 0, 10);
-            Array.Clear(byteSuffix, 0, 10);
+            Array.Clear(bytePrefix, 0, UtilityConst.ADVANCED_PREFIX_SUFFIX_MAX_LEN);
+            Array.Clear(byteSuffix, 0, UtilityConst.ADVANCED_PREFIX_SUFFIX_MAX_LEN);
             Auto_Enter = true;
         }
         /// <summary>

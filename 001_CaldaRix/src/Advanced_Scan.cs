@@ -36,15 +36,15 @@ namespace CaldaRix
 
         public Advanced_Scan()
         {
-            byteSucc_BeepSeq = new byte[11];
-            byteErr_BeepSeq = new byte[11];
+            byteSucc_BeepSeq = new byte[UtilityConst.ADVANCED_BEEPSEQ_MAX_LEN];
+            byteErr_BeepSeq = new byte[UtilityConst.ADVANCED_BEEPSEQ_MAX_LEN];
             byteReserved = new byte[486];
             Reset();
         }
         public Advanced_Scan(Advanced_Scan value)
         {
-            byteSucc_BeepSeq = new byte[11];
-            byteErr_BeepSeq = new byte[11];
+            byteSucc_BeepSeq = new byte[UtilityConst.ADVANCED_BEEPSEQ_MAX_LEN];
+            byteErr_BeepSeq = new byte[UtilityConst.ADVANCED_BEEPSEQ_MAX_LEN];
             byteReserved = new byte[486];
             Succ_BeepSeq = value.Succ_BeepSeq;
             Succ_Vibrator = value.Succ_Vibrator;
@@ -58,16 +58,16 @@ namespace CaldaRix
         /// </summary>
         public Advanced_Scan(byte[] data)
         {
-            byteSucc_BeepSeq = new byte[11];
-            byteErr_BeepSeq = new byte[11];
+            byteSucc_BeepSeq = new byte[UtilityConst.ADVANCED_BEEPSEQ_MAX_LEN];
+            byteErr_BeepSeq = new byte[UtilityConst.ADVANCED_BEEPSEQ_MAX_LEN];
             byteReserved = new byte[486];
             int nIndex = 0;
             Array.Copy(data, nIndex, byteSucc_BeepSeq, 0, 10);
-            nIndex += 11;
+            nIndex += UtilityConst.ADVANCED_BEEPSEQ_MAX_LEN;
             Succ_Vibrator = data[nIndex++];
             Succ_LED = Convert.ToBoolean(data[nIndex++]);
             Array.Copy(data, nIndex, byteErr_BeepSeq, 0, 10);
-            nIndex += 11;
+            nIndex += UtilityConst.ADVANCED_BEEPSEQ_MAX_LEN;
             Err_Vibrator = data[nIndex++];
             Err_LED = Convert.ToBoolean(data[nIndex++]);
         }

@@ -402,7 +402,7 @@ namespace CaldaRix
         /// </summary>
         public byte[] GetBytes()
         {
-            byte[] data = new byte[23];
+            byte[] data = new byte[UtilityConst.BARCODE_1D_SYMBOLOGY_MAX_LEN];
             int nBit = 0;
             SetBits(data, ref nBit, 8, ScannerTimeOut);
             SetBits(data, ref nBit, 8, Industrial25MaxLen1);

@@ -441,7 +441,7 @@ namespace CaldaRix
         /// </summary>
         public byte[] GetBytes()
         {
-            byte[] data = new byte[83];
+            byte[] data = new byte[UtilityConst.BARCODE_2D_SYMBOLOGY_MAX_LEN];
             int nBit = 0;
             Barcode1D.SetBits(data, ref nBit, 8, ScanMode_2D_Port1);
             Barcode1D.SetBits(data, ref nBit, 8, Illumication);

@@ -19,9 +19,9 @@ namespace CaldaRix
 
         public ConfigHeader()
         {
-            byteSettingsVersion = new byte[5];
-            byteWarnMsgVersion = new byte[5];
-            byteReserved = new byte[501];
+            byteSettingsVersion = new byte[UtilityConst.HEADER_VERSION_LENGTH];
+            byteWarnMsgVersion = new byte[UtilityConst.HEADER_VERSION_LENGTH];
+            byteReserved = new byte[UtilityConst.HEADER_RESERVERED];
 
             this.Version = Encoding.ASCII.GetBytes(UtilityConst.HEADER_VERSION);
             
@@ -29,9 +29,9 @@ namespace CaldaRix
 
         public ConfigHeader(ConfigHeader value)
         {
-            byteSettingsVersion = new byte[5];
-            byteWarnMsgVersion = new byte[5];
-            byteReserved = new byte[501];
+            byteSettingsVersion = new byte[UtilityConst.HEADER_VERSION_LENGTH];
+            byteWarnMsgVersion = new byte[UtilityConst.HEADER_VERSION_LENGTH];
+            byteReserved = new byte[UtilityConst.HEADER_RESERVERED];
             Version = value.Version;
             WarnVersion = value.WarnVersion;
             Product = value.Product;
@@ -43,13 +43,13 @@ namespace CaldaRix
         /// </summary>
         public ConfigHeader(byte[] data)
         {
-            byteSettingsVersion = new byte[5];
-            byteWarnMsgVersion = new byte[5];
-            byteReserved = new byte[501];
+            byteSettingsVersion = new byte[UtilityConst.HEADER_VERSION_LENGTH];
+            byteWarnMsgVersion = new byte[UtilityConst.HEADER_VERSION_LENGTH];
+            byteReserved = new byte[UtilityConst.HEADER_RESERVERED];
 
             int offset = 0;
-            Array.Copy(data, offset, byteSettingsVersion, 0, 5);    offset += 5;
-            Array.Copy(data, offset, byteWarnMsgVersion, 0, 5);     offset += 5;
+            Array.Copy(data, offset, byteSettingsVersion, 0, UtilityConst.HEADER_VERSION_LENGTH);    offset += UtilityConst.HEADER_VERSION_LENGTH;
+            Array.Copy(data, offset, byteWarnMsgVersion, 0, UtilityConst.HEADER_VERSION_LENGTH);     offset += UtilityConst.HEADER_VERSION_LENGTH;
             
             Product = data[offset];
         }
@@ -108,7 +108,7 @@ namespace CaldaRix
             {
                 int Len = value.Length;
                 if (Len > 4) Len = 4;
-                Array.Clear(byteSettingsVersion, 0, 5);
+                Array.Clear(byteSettingsVersion, 0, UtilityConst.HEADER_VERSION_LENGTH);
                 Array.Copy(value, this.byteSettingsVersion, Len);
             }
         }
@@ -124,7 +124,7 @@ namespace CaldaRix
             {
                 int Len = value.Length;
                 if (Len > 4) Len = 4;
-                Array.Clear(byteWarnMsgVersion, 0, 5);
+                Array.Clear(byteWarnMsgVersion, 0, UtilityConst.HEADER_VERSION_LENGTH);
                 Array.Copy(value, byteWarnMsgVersion, Len);
             }
         }

@@ -16,9 +16,9 @@ namespace CaldaRix
         public ConfigMenuSecurity()
             : base()
         {
-            security_password = new byte[33];
-            security_array = new byte[20];
-            byteReserved = new byte[459];
+            security_password = new byte[UtilityConst.PROMPT_MENUPASSWORD_MAX_LENGTH];
+            security_array = new byte[UtilityConst.PROMPT_MENU_LOCKPAGE_MAX_NUMS];
+            byteReserved = new byte[UtilityConst.PROMPT_MENU_RESERVED];
         }
         ~ConfigMenuSecurity()
         {
@@ -41,29 +41,29 @@ namespace CaldaRix
         /// </summary>
         public ConfigMenuSecurity(ConfigMenuSecurity value)
         {
-            security_password = new byte[33];
+            security_password = new byte[UtilityConst.PROMPT_MENUPASSWORD_MAX_LENGTH];
             MenuPassword = value.MenuPassword;
-            security_array = new byte[20];
+            security_array = new byte[UtilityConst.PROMPT_MENU_LOCKPAGE_MAX_NUMS];
             MenuSecurityArray = value.MenuSecurityArray;
-            byteReserved = new byte[459];
+            byteReserved = new byte[UtilityConst.PROMPT_MENU_RESERVED];
         }
         /// <summary>
         /// data must hold at least 53 bytes. The reserved bytes are not read.
         /// </summary>
         public ConfigMenuSecurity(byte[] data)
         {
-            security_password = new byte[33];
-            security_array = new byte[20];
-            byteReserved = new byte[459];
+            security_password = new byte[UtilityConst.PROMPT_MENUPASSWORD_MAX_LENGTH];
+            security_array = new byte[UtilityConst.PROMPT_MENU_LOCKPAGE_MAX_NUMS];
+            byteReserved = new byte[UtilityConst.PROMPT_MENU_RESERVED];
             int nIndex = 0;
-            Array.Copy(data, nIndex, security_password, 0, 33);
-            nIndex += 33;
-            Array.Copy(data, nIndex, security_array, 0, 20);
+            Array.Copy(data, nIndex, security_password, 0, UtilityConst.PROMPT_MENUPASSWORD_MAX_LENGTH);
+            nIndex += UtilityConst.PROMPT_MENUPASSWORD_MAX_LENGTH;
+            Array.Copy(data, nIndex, security_array, 0, UtilityConst.PROMPT_MENU_LOCKPAGE_MAX_NUMS);
         }
         public void Reset()
         {
-            Array.Clear(security_password, 0, 33);
-            Array.Clear(security_array, 0, 20);
+            Array.Clear(security_password, 0, UtilityConst.PROMPT_MENUPASSWORD_MAX_LENGTH);
+            Array.Clear(security_array, 0, UtilityConst.PROMPT_MENU_LOCKPAGE_MAX_NUMS);
         }
         public byte[] GetBytes()
         {
@@ -87,11 +87,11 @@ namespace CaldaRix
             {
                 // The array is cleared first, so a shorter new password leaves no bytes of the old
                 // one. Only 8 of the 33 bytes are ever filled by this setter.
-                Array.Clear(security_password, 0, 33);
+                Array.Clear(security_password, 0, UtilityConst.PROMPT_MENUPASSWORD_MAX_LENGTH);
                 int len = value.Length;
-                if (len > 8)
+                if (len > UtilityConst.PROMPT_MENU_PASSWORD_MAX_INPUT_lEN)
                 {
-                    len = 8;
+                    len = UtilityConst.PROMPT_MENU_PASSWORD_MAX_INPUT_lEN;
                 }
                 Array.Copy(value, security_password, len);
             }
@@ -104,11 +104,11 @@ namespace CaldaRix
             }
             set
             {
-                Array.Clear(security_array, 0, 20);
+                Array.Clear(security_array, 0, UtilityConst.PROMPT_MENU_LOCKPAGE_MAX_NUMS);
                 int len = value.Length;
-                if (len > 20)
+                if (len > UtilityConst.PROMPT_MENU_LOCKPAGE_MAX_NUMS)
                 {
-                    len = 20;
+                    len = UtilityConst.PROMPT_MENU_LOCKPAGE_MAX_NUMS;
                 }
                 Array.Copy(value, security_array, len);
             }

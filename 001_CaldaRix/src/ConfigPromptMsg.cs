@@ -19,7 +19,7 @@ namespace CaldaRix
             this.Construct();
             // The 406 reserved bytes bring the block to 4096: 6 groups × 15 lines × 41 bytes =
             // 3690, and 3690 + 406 = 4096.
-            this.byteReserved = new byte[sizeof(byte)*406];
+            this.byteReserved = new byte[sizeof(byte)*UtilityConst.PROMPT_MSG_RESERVED];
         }
 
         ~ConfigPromptMsg()
@@ -96,7 +96,7 @@ namespace CaldaRix
             this.PromptVerWarnMsg = value.PromptVerWarnMsg;
             
             // The reserved tail is never copied from the source; it is always zero here.
-            this.byteReserved = new byte[sizeof(byte)*406];            
+            this.byteReserved = new byte[sizeof(byte)*UtilityConst.PROMPT_MSG_RESERVED];            
         }
         
         /// <summary>
@@ -116,49 +116,49 @@ namespace CaldaRix
             // example, the error group starts at byte 1230.
             for(nIndex=0; nIndex<15; nIndex++)
             {
-                Array.Copy((Array)data,nOffset,this.ConnectingMsg[nIndex],0,sizeof(byte)*41);
+                Array.Copy(data,nOffset,this.ConnectingMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
-                nOffset+=sizeof(byte)*41;
+                nOffset+=sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH;
             }
             
             for(nIndex=0; nIndex<15; nIndex++)
             {
-                Array.Copy((Array)data,nOffset,this.DownloadMsg[nIndex],0,sizeof(byte)*41);
+                Array.Copy(data,nOffset,this.DownloadMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
-                nOffset+=sizeof(byte)*41;
+                nOffset+=sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH;
             }
             
             for(nIndex=0; nIndex<15; nIndex++)
             {
-                Array.Copy((Array)data,nOffset,this.ErrorMsg[nIndex],0,sizeof(byte)*41);
+                Array.Copy(data,nOffset,this.ErrorMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
-                nOffset+=sizeof(byte)*41;
+                nOffset+=sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH;
             }
 
             for(nIndex=0; nIndex<15; nIndex++)
             {
-                Array.Copy((Array)data,nOffset,this.MiscMsg[nIndex],0,sizeof(byte)*41);
+                Array.Copy(data,nOffset,this.MiscMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
-                nOffset+=sizeof(byte)*41;
-            }
-            
-            for(nIndex=0; nIndex<15; nIndex++)
-            {
-                Array.Copy((Array)data,nOffset,this.VerErrorMsg[nIndex],0,sizeof(byte)*41);
-
-                nOffset+=sizeof(byte)*41;
+                nOffset+=sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH;
             }
             
             for(nIndex=0; nIndex<15; nIndex++)
             {
-                Array.Copy((Array)data,nOffset,this.VerWarnMsg[nIndex],0,sizeof(byte)*41);
+                Array.Copy(data,nOffset,this.VerErrorMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
-                nOffset+=sizeof(byte)*41;
+                nOffset+=sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH;
+            }
+            
+            for(nIndex=0; nIndex<15; nIndex++)
+            {
+                Array.Copy(data,nOffset,this.VerWarnMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
+
+                nOffset+=sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH;
             }
                         
             // Bytes after 3690 in data are ignored, and the reserved tail is always rebuilt as
             // zeros.
-            this.byteReserved = new byte[sizeof(byte)*406];
+            this.byteReserved = new byte[sizeof(byte)*UtilityConst.PROMPT_MSG_RESERVED];
         }
         
         /// <summary>
@@ -170,57 +170,57 @@ namespace CaldaRix
         {
             int			nIndex=0;
 
-            string[][] value = terminal.Default_PromptMsg;
-            int[] str = terminal.PromptMsg_Nums;
+            string[][] input = terminal.Default_PromptMsg;
+            int[] arrayNums = terminal.PromptMsg_Nums;
 
-            for(nIndex=0; nIndex<str[0]; nIndex++)
+            for(nIndex=0; nIndex<arrayNums[0]; nIndex++)
             {
                 // The line is cleared first so that a shorter default leaves no trailing bytes
                 // from the old text.
-                Array.Clear(this.ConnectingMsg[nIndex],0,sizeof(byte)*41);
+                Array.Clear(this.ConnectingMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
                 
                 // Encoding.ASCII turns characters outside ASCII into '?'. Here the copy is not
                 // capped at 20 bytes: a default of up to 41 bytes fits, and a longer one throws.
-                byte[] bytes = Encoding.ASCII.GetBytes(value[0][nIndex]); 
+                byte[] bytes = Encoding.ASCII.GetBytes(input[0][nIndex]); 
                 Array.Copy(bytes,this.ConnectingMsg[nIndex],bytes.Length);
             }
             
-            for(nIndex=0; nIndex<str[1]; nIndex++)
+            for(nIndex=0; nIndex<arrayNums[1]; nIndex++)
             {
-                Array.Clear(this.DownloadMsg[nIndex],0,sizeof(byte)*41);
+                Array.Clear(this.DownloadMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
-                byte[] bytes = Encoding.ASCII.GetBytes(value[1][nIndex]); 
+                byte[] bytes = Encoding.ASCII.GetBytes(input[1][nIndex]); 
                 Array.Copy(bytes,this.DownloadMsg[nIndex],bytes.Length);
             }
-            for(nIndex=0; nIndex<str[2]; nIndex++)
+            for(nIndex=0; nIndex<arrayNums[2]; nIndex++)
             {
-                Array.Clear(this.ErrorMsg[nIndex],0,sizeof(byte)*41);
+                Array.Clear(this.ErrorMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
-                byte[] bytes = Encoding.ASCII.GetBytes(value[2][nIndex]); 
+                byte[] bytes = Encoding.ASCII.GetBytes(input[2][nIndex]); 
                 Array.Copy(bytes,this.ErrorMsg[nIndex],bytes.Length);
             }
 
-            for(nIndex=0; nIndex<str[3]; nIndex++)
+            for(nIndex=0; nIndex<arrayNums[3]; nIndex++)
             {
-                Array.Clear(this.MiscMsg[nIndex],0,sizeof(byte)*41);
+                Array.Clear(this.MiscMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
-                byte[] bytes = Encoding.ASCII.GetBytes(value[3][nIndex]); 
+                byte[] bytes = Encoding.ASCII.GetBytes(input[3][nIndex]); 
                 Array.Copy(bytes,this.MiscMsg[nIndex],bytes.Length);
             }
             
-            for(nIndex=0; nIndex<str[4]; nIndex++)
+            for(nIndex=0; nIndex<arrayNums[4]; nIndex++)
             {
-                Array.Clear(this.VerErrorMsg[nIndex],0,sizeof(byte)*41);
+                Array.Clear(this.VerErrorMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
-                byte[] bytes = Encoding.ASCII.GetBytes(value[4][nIndex]); 
+                byte[] bytes = Encoding.ASCII.GetBytes(input[4][nIndex]); 
                 Array.Copy(bytes,this.VerErrorMsg[nIndex],bytes.Length);
             }
             
-            for(nIndex=0; nIndex<str[5]; nIndex++)
+            for(nIndex=0; nIndex<arrayNums[5]; nIndex++)
             {
-                Array.Clear(this.VerWarnMsg[nIndex],0,sizeof(byte)*41);
+                Array.Clear(this.VerWarnMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
-                byte[] bytes = Encoding.ASCII.GetBytes(value[5][nIndex]); 
+                byte[] bytes = Encoding.ASCII.GetBytes(input[5][nIndex]); 
                 Array.Copy(bytes,this.VerWarnMsg[nIndex],bytes.Length);
             }
         }
@@ -266,12 +266,12 @@ namespace CaldaRix
             
             for(int nIndex=0; nIndex<15; nIndex++)
             {
-                this.ConnectingMsg[nIndex] = new byte[sizeof(byte)*41];
-                this.DownloadMsg[nIndex] = new byte[sizeof(byte)*41];
-                this.ErrorMsg[nIndex] = new byte[sizeof(byte)*41];
-                this.MiscMsg[nIndex] = new byte[sizeof(byte)*41];
-                this.VerErrorMsg[nIndex] = new byte[sizeof(byte)*41];
-                this.VerWarnMsg[nIndex] = new byte[sizeof(byte)*41];
+                this.ConnectingMsg[nIndex] = new byte[sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH];
+                this.DownloadMsg[nIndex] = new byte[sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH];
+                this.ErrorMsg[nIndex] = new byte[sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH];
+                this.MiscMsg[nIndex] = new byte[sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH];
+                this.VerErrorMsg[nIndex] = new byte[sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH];
+                this.VerWarnMsg[nIndex] = new byte[sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH];
             }            
         }
         
@@ -291,7 +291,7 @@ namespace CaldaRix
 
                 for(nIndex=0; nIndex<value.Length; nIndex++)
                 {
-                    Array.Clear(this.ConnectingMsg[nIndex],0,sizeof(byte)*41);
+                    Array.Clear(this.ConnectingMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
                     nLen = value[nIndex].Length;
                     // Lines are capped at 20 bytes even though each slot holds 41.
@@ -317,7 +317,7 @@ namespace CaldaRix
 
                 for(nIndex=0; nIndex<value.Length; nIndex++)
                 {
-                    Array.Clear(this.DownloadMsg[nIndex],0,sizeof(byte)*41);
+                    Array.Clear(this.DownloadMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
                     nLen = value[nIndex].Length;
                     if(nLen>20)
@@ -342,7 +342,7 @@ namespace CaldaRix
 
                 for(nIndex=0; nIndex<value.Length; nIndex++)
                 {
-                    Array.Clear(this.ErrorMsg[nIndex],0,sizeof(byte)*41);
+                    Array.Clear(this.ErrorMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
                     nLen = value[nIndex].Length;
                     if(nLen>20)
@@ -367,7 +367,7 @@ namespace CaldaRix
 
                 for(nIndex=0; nIndex<value.Length; nIndex++)
                 {
-                    Array.Clear(this.MiscMsg[nIndex],0,sizeof(byte)*41);
+                    Array.Clear(this.MiscMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
                     nLen = value[nIndex].Length;
                     if(nLen>20)
@@ -392,7 +392,7 @@ namespace CaldaRix
                 
                 for(nIndex=0; nIndex<value.Length; nIndex++)
                 {
-                    Array.Clear(this.VerErrorMsg[nIndex],0,sizeof(byte)*41);
+                    Array.Clear(this.VerErrorMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
                     
                     nLen = value[nIndex].Length;
                     if(nLen>20)
@@ -417,7 +417,7 @@ namespace CaldaRix
 
                 for(nIndex=0; nIndex<value.Length; nIndex++)
                 {
-                    Array.Clear(this.VerWarnMsg[nIndex],0,sizeof(byte)*41);
+                    Array.Clear(this.VerWarnMsg[nIndex],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
                     
                     nLen = value[nIndex].Length;
                     if(nLen>20)
@@ -440,37 +440,37 @@ namespace CaldaRix
             switch (nPage)
             {
                 case 0:
-                    Array.Clear(this.ConnectingMsg[nLine],0,sizeof(byte)*41);
+                    Array.Clear(this.ConnectingMsg[nLine],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
                     if(stringBuf!=null)
                         Array.Copy(stringBuf,this.ConnectingMsg[nLine],nLen);
                     break;
                 case 1:
-                    Array.Clear(this.DownloadMsg[nLine],0,sizeof(byte)*41);
+                    Array.Clear(this.DownloadMsg[nLine],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
                     if(stringBuf!=null)
                         Array.Copy(stringBuf,this.DownloadMsg[nLine],nLen);
                     break;
                 case 2:
-                    Array.Clear(this.ErrorMsg[nLine],0,sizeof(byte)*41);
+                    Array.Clear(this.ErrorMsg[nLine],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
                     if(stringBuf!=null)
                         Array.Copy(stringBuf,this.ErrorMsg[nLine],nLen);
                     break;
                 case 3:
-                    Array.Clear(this.MiscMsg[nLine],0,sizeof(byte)*41);
+                    Array.Clear(this.MiscMsg[nLine],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
 
                     if(stringBuf!=null)
                         Array.Copy(stringBuf,this.MiscMsg[nLine],nLen);
                     break;
                 case 4:
-                    Array.Clear(this.VerErrorMsg[nLine],0,sizeof(byte)*41);
+                    Array.Clear(this.VerErrorMsg[nLine],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
                     
                     if(stringBuf!=null)
                         Array.Copy(stringBuf,this.VerErrorMsg[nLine],nLen);
                     break;
                 case 5:
-                    Array.Clear(this.VerWarnMsg[nLine],0,sizeof(byte)*41);
+                    Array.Clear(this.VerWarnMsg[nLine],0,sizeof(byte)*UtilityConst.PROMPT_MSG_MAX_LENGTH);
                     
                     if(stringBuf!=null)
                         Array.Copy(stringBuf,this.VerWarnMsg[nLine],nLen);

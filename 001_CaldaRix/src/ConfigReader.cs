@@ -32,9 +32,9 @@ namespace CaldaRix
             reader_CodeID = new CodeID();
             advanced_read = new Advanced_Read();
             advanced_scan = new Advanced_Scan();
-            byteAIMark = new byte[2];
-            byteFsSep = new byte[2];
-            byteReserved = new byte[399];
+            byteAIMark = new byte[UtilityConst.BARCODE_GS1_AIMARK_MAX_LEN];
+            byteFsSep = new byte[UtilityConst.BARCODE_GS1_FIELDSEP_MAX_LEN];
+            byteReserved = new byte[UtilityConst.BARCODE_RESERVED];
         }
         ~ConfigReader()
         {
@@ -85,11 +85,11 @@ namespace CaldaRix
             Reader_Type = value.Reader_Type;
             GS_Replace = value.GS_Replace;
             Aim_TimeOut = value.Aim_TimeOut;
-            byteAIMark = new byte[2];
+            byteAIMark = new byte[UtilityConst.BARCODE_GS1_AIMARK_MAX_LEN];
             AIMark = value.AIMark;
-            byteFsSep = new byte[2];
+            byteFsSep = new byte[UtilityConst.BARCODE_GS1_FIELDSEP_MAX_LEN];
             FsSep = value.FsSep;
-            byteReserved = new byte[399];
+            byteReserved = new byte[UtilityConst.BARCODE_RESERVED];
         }
         public ConfigReader(byte[] data)
         {
@@ -109,25 +109,25 @@ namespace CaldaRix
             ReaderCodeID = new CodeID(arTemp);
             nIndex += 512;
             Array.Clear(arTemp, 0, 512);
-            Array.Copy(data, nIndex, arTemp, 0, 23);
+            Array.Copy(data, nIndex, arTemp, 0, UtilityConst.BARCODE_1D_SYMBOLOGY_MAX_LEN);
             ReaderCode1D = new Barcode1D(arTemp);
-            nIndex += 23;
+            nIndex += UtilityConst.BARCODE_1D_SYMBOLOGY_MAX_LEN;
             Array.Clear(arTemp, 0, 512);
-            Array.Copy(data, nIndex, arTemp, 0, 83);
+            Array.Copy(data, nIndex, arTemp, 0, UtilityConst.BARCODE_2D_SYMBOLOGY_MAX_LEN);
             ReaderCode2D = new Barcode2D(arTemp);
-            nIndex += 83;
+            nIndex += UtilityConst.BARCODE_2D_SYMBOLOGY_MAX_LEN;
             // Reader_Type is at offset 1642, GS_Replace at 1643, Aim_TimeOut at 1644, AIMark at
             // 1645 and FsSep at 1647.
             Reader_Type = data[nIndex++];
             GS_Replace = data[nIndex++];
             Aim_TimeOut = data[nIndex++];
-            byteAIMark = new byte[2];
-            Array.Copy(data, nIndex, byteAIMark, 0, 2);
-            nIndex += 2;
-            byteFsSep = new byte[2];
-            Array.Copy(data, nIndex, byteFsSep, 0, 2);
-            nIndex += 2;
-            byteReserved = new byte[399];
+            byteAIMark = new byte[UtilityConst.BARCODE_GS1_AIMARK_MAX_LEN];
+            Array.Copy(data, nIndex, byteAIMark, 0, UtilityConst.BARCODE_GS1_AIMARK_MAX_LEN);
+            nIndex += UtilityConst.BARCODE_GS1_AIMARK_MAX_LEN;
+            byteFsSep = new byte[UtilityConst.BARCODE_GS1_FIELDSEP_MAX_LEN];
+            Array.Copy(data, nIndex, byteFsSep, 0, UtilityConst.BARCODE_GS1_FIELDSEP_MAX_LEN);
+            nIndex += UtilityConst.BARCODE_GS1_FIELDSEP_MAX_LEN;
+            byteReserved = new byte[UtilityConst.BARCODE_RESERVED];
         }
         public void Reset(TerminalBase terminal)
         {
@@ -141,8 +141,8 @@ namespace CaldaRix
             GS_Replace = 0;
             // In units of 0.1 seconds, so 3 means 0.3 seconds.
             Aim_TimeOut = 3;
-            Array.Clear(byteAIMark, 0, 2);
-            Array.Clear(byteFsSep, 0, 2);
+            Array.Clear(byteAIMark, 0, UtilityConst.BARCODE_GS1_AIMARK_MAX_LEN);
+            Array.Clear(byteFsSep, 0, UtilityConst.BARCODE_GS1_FIELDSEP_MAX_LEN);
         }
         /// <summary>
         /// The order must match the byte[] constructor's offsets. Reader_Type and Aim_TimeOut above
@@ -262,11 +262,11 @@ namespace CaldaRix
             {
                 int len = value.Length;
                 // Keeps at most 2 bytes. A single byte leaves the second byte zero.
-                if (len > 2)
+                if (len > UtilityConst.BARCODE_GS1_AIMARK_MAX_LEN)
                 {
-                    len = 2;
+                    len = UtilityConst.BARCODE_GS1_AIMARK_MAX_LEN;
                 }
-                Array.Clear(byteAIMark, 0, 2);
+                Array.Clear(byteAIMark, 0, UtilityConst.BARCODE_GS1_AIMARK_MAX_LEN);
                 Array.Copy(value, byteAIMark, len);
             }
         }
@@ -279,11 +279,11 @@ namespace CaldaRix
             set
             {
                 int len = value.Length;
-                if (len > 2)
+                if (len > UtilityConst.BARCODE_GS1_FIELDSEP_MAX_LEN)
                 {
-                    len = 2;
+                    len = UtilityConst.BARCODE_GS1_FIELDSEP_MAX_LEN;
                 }
-                Array.Clear(byteFsSep, 0, 2);
+                Array.Clear(byteFsSep, 0, UtilityConst.BARCODE_GS1_FIELDSEP_MAX_LEN);
                 Array.Copy(value, byteFsSep, len);
             }
         }

@@ -33,9 +33,9 @@ namespace CaldaRix
         public ConfigSystem()
             : base()
         {
-            byteFgColor = new byte[4];
-            byteBgColor = new byte[4];
-            byteReserved = new byte[491];
+            byteFgColor = new byte[UtilityConst.SYSTEM_FGCOLOR_LENGTH];
+            byteBgColor = new byte[UtilityConst.SYSTEM_BGCOLOR_LENGTH];
+            byteReserved = new byte[UtilityConst.SYSTEM_RESERVERED];
         }
         /// <summary>
         /// Copy constructor. The color setters keep only the first 3 bytes, so the 4th color byte
@@ -44,9 +44,9 @@ namespace CaldaRix
         public ConfigSystem(ConfigSystem system)
             : base()
         {
-            byteFgColor = new byte[4];
-            byteBgColor = new byte[4];
-            byteReserved = new byte[491];
+            byteFgColor = new byte[UtilityConst.SYSTEM_FGCOLOR_LENGTH];
+            byteBgColor = new byte[UtilityConst.SYSTEM_BGCOLOR_LENGTH];
+            byteReserved = new byte[UtilityConst.SYSTEM_RESERVERED];
             Power_On = system.Power_On;
             Auto_Power_Off = system.Auto_Power_Off;
             FuncToggle = system.FuncToggle;
@@ -69,17 +69,17 @@ namespace CaldaRix
         public ConfigSystem(byte[] data)
             : base()
         {
-            byteFgColor = new byte[4];
-            byteBgColor = new byte[4];
-            byteReserved = new byte[491];
+            byteFgColor = new byte[UtilityConst.SYSTEM_FGCOLOR_LENGTH];
+            byteBgColor = new byte[UtilityConst.SYSTEM_BGCOLOR_LENGTH];
+            byteReserved = new byte[UtilityConst.SYSTEM_RESERVERED];
             int nIndex = 0;
             Power_On = Convert.ToInt32(data[nIndex++]);
             // Little-endian 16-bit value. For example, bytes 0x2C, 0x01 give 44 + 1 * 256 = 300.
             Auto_Power_Off = Convert.ToInt32(data[nIndex++]) + Convert.ToInt32(data[nIndex++]) * 0x100;
             // A nonzero timeout below 30 is raised to 30, so 10 is read as 30. 0 is kept as it is.
-            if (Auto_Power_Off < 30 && Auto_Power_Off != 0)
+            if (Auto_Power_Off < UtilityConst.SYSTEM_POWERDURATION_MIN && Auto_Power_Off != 0)
             {
-                Auto_Power_Off = 30;
+                Auto_Power_Off = UtilityConst.SYSTEM_POWERDURATION_MIN;
             }
             FuncToggle = Convert.ToInt32(data[nIndex++]);
             Keypad_Type = Convert.ToInt32(data[nIndex++]);
@@ -89,10 +89,10 @@ namespace CaldaRix
             Download_Interface = Convert.ToInt32(data[nIndex++]);
             BaudRate = Convert.ToInt32(data[nIndex++]);
             Encoding = data[nIndex++];
-            Array.Copy(data, nIndex, byteFgColor, 0, 4);
-            nIndex += 4;
-            Array.Copy(data, nIndex, byteBgColor, 0, 4);
-            nIndex += 4;
+            Array.Copy(data, nIndex, byteFgColor, 0, UtilityConst.SYSTEM_FGCOLOR_LENGTH);
+            nIndex += UtilityConst.SYSTEM_FGCOLOR_LENGTH;
+            Array.Copy(data, nIndex, byteBgColor, 0, UtilityConst.SYSTEM_BGCOLOR_LENGTH);
+            nIndex += UtilityConst.SYSTEM_BGCOLOR_LENGTH;
             Unicode = Convert.ToBoolean(data[nIndex++]);
             LCDBacklight_Duration = Convert.ToInt32(data[nIndex++]);
         }
@@ -144,13 +144,13 @@ namespace CaldaRix
         public byte[] GetBytes()
         {
             List<byte> list = new List<byte>();
-            byte[] offset = new byte[2];
+            byte[] powerOffBytes = new byte[UtilityConst.SYSTEM_POWEROFF_BUF_MAX_LEN];
             list.Add(Convert.ToByte(Power_On));
             // Low byte first, then high byte. 180 is written as 0xB4, 0x00. Values above 65535
             // overflow the high byte and throw.
-            offset[0] = Convert.ToByte(Auto_Power_Off % 0x100);
-            offset[1] = Convert.ToByte(Auto_Power_Off / 0x100);
-            list.AddRange(offset);
+            powerOffBytes[0] = Convert.ToByte(Auto_Power_Off % 0x100);
+            powerOffBytes[1] = Convert.ToByte(Auto_Power_Off / 0x100);
+            list.AddRange(powerOffBytes);
             list.Add(Convert.ToByte(FuncToggle));
             list.Add(Convert.ToByte(Keypad_Type));
             list.Add(Convert.ToByte(Key_Click));
@@ -301,7 +301,7 @@ namespace CaldaRix
                 {
                     len = 3;
                 }
-                Array.Clear(byteFgColor, 0, 4);
+                Array.Clear(byteFgColor, 0, UtilityConst.SYSTEM_FGCOLOR_LENGTH);
                 Array.Copy(value, byteFgColor, len);
             }
         }
@@ -319,7 +319,7 @@ namespace CaldaRix
                 {
                     len = 3;
                 }
-                Array.Clear(byteBgColor, 0, 4);
+                Array.Clear(byteBgColor, 0, UtilityConst.SYSTEM_BGCOLOR_LENGTH);
                 Array.Copy(value, byteBgColor, len);
             }
         }

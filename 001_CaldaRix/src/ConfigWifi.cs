@@ -28,16 +28,16 @@ namespace CaldaRix
             : base()
         {
             netConfig = new Wifi_NetConfig();
-            byteSSID = new byte[33];
-            WepKey = new byte[4][];
+            byteSSID = new byte[UtilityConst.WIFI_SSID_MAX_LEN];
+            WepKey = new byte[UtilityConst.WIfI_WEPKEY_COUNT_MAX_LEN][];
             for (int i = 0; i < WepKey.Length; i++)
             {
-                WepKey[i] = new byte[14];
+                WepKey[i] = new byte[UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN];
             }
-            byteWpa_Passphrase = new byte[64];
+            byteWpa_Passphrase = new byte[UtilityConst.WIFI_WPA_PASSPHRASE_MAX_LEN];
             byteEap_ID = new byte[33];
             byteEap_Password = new byte[33];
-            byteReserved = new byte[289];
+            byteReserved = new byte[UtilityConst.WIFI_RESERVED];
         }
         ~ConfigWifi()
         {
@@ -81,28 +81,28 @@ namespace CaldaRix
         public ConfigWifi(ConfigWifi value)
         {
             NetConfig = new Wifi_NetConfig(value.NetConfig);
-            byteSSID = new byte[33];
+            byteSSID = new byte[UtilityConst.WIFI_SSID_MAX_LEN];
             SSID = value.SSID;
             WLANSecurity = value.WLANSecurity;
             WepKey_Len = value.WepKey_Len;
             ActiveWepKey = value.ActiveWepKey;
-            WepKey = new byte[4][];
+            WepKey = new byte[UtilityConst.WIfI_WEPKEY_COUNT_MAX_LEN][];
             for (int i = 0; i < WepKey.Length; i++)
             {
-                WepKey[i] = new byte[14];
+                WepKey[i] = new byte[UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN];
             }
             WepKey1 = value.WepKey1;
             WepKey2 = value.WepKey2;
             WepKey3 = value.WepKey3;
             WepKey4 = value.WepKey4;
-            byteWpa_Passphrase = new byte[64];
+            byteWpa_Passphrase = new byte[UtilityConst.WIFI_WPA_PASSPHRASE_MAX_LEN];
             Wpa_Passphrase = value.Wpa_Passphrase;
             byteEap_ID = new byte[33];
             Eap_Id = value.Eap_Id;
             byteEap_Password = new byte[33];
             Eap_Password = value.Eap_Password;
             Net_PowerSave = value.Net_PowerSave;
-            byteReserved = new byte[289];
+            byteReserved = new byte[UtilityConst.WIFI_RESERVED];
         }
         /// <summary>
         /// Offsets: SSID at 512, security at 545, key size at 546, active key at 547, keys from
@@ -110,29 +110,29 @@ namespace CaldaRix
         /// </summary>
         public ConfigWifi(byte[] data)
         {
-            byteSSID = new byte[33];
-            byteWpa_Passphrase = new byte[64];
+            byteSSID = new byte[UtilityConst.WIFI_SSID_MAX_LEN];
+            byteWpa_Passphrase = new byte[UtilityConst.WIFI_WPA_PASSPHRASE_MAX_LEN];
             byteEap_ID = new byte[33];
             byteEap_Password = new byte[33];
-            byteReserved = new byte[289];
+            byteReserved = new byte[UtilityConst.WIFI_RESERVED];
             int nIndex = 0;
             // The network block reads from offset 0 of the same buffer, so it must stay first.
             NetConfig = new Wifi_NetConfig(data);
             nIndex += 512;
-            Array.Copy(data, nIndex, byteSSID, 0, 33);
-            nIndex += 33;
+            Array.Copy(data, nIndex, byteSSID, 0, UtilityConst.WIFI_SSID_MAX_LEN);
+            nIndex += UtilityConst.WIFI_SSID_MAX_LEN;
             WLANSecurity = data[nIndex++];
             WepKey_Len = data[nIndex++];
             ActiveWepKey = data[nIndex++];
-            WepKey = new byte[4][];
+            WepKey = new byte[UtilityConst.WIfI_WEPKEY_COUNT_MAX_LEN][];
             for (int i = 0; i < WepKey.Length; i++)
             {
-                WepKey[i] = new byte[14];
-                Array.Copy(data, nIndex, WepKey[i], 0, 14);
-                nIndex += 14;
+                WepKey[i] = new byte[UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN];
+                Array.Copy(data, nIndex, WepKey[i], 0, UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN);
+                nIndex += UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN;
             }
-            Array.Copy(data, nIndex, byteWpa_Passphrase, 0, 64);
-            nIndex += 64;
+            Array.Copy(data, nIndex, byteWpa_Passphrase, 0, UtilityConst.WIFI_WPA_PASSPHRASE_MAX_LEN);
+            nIndex += UtilityConst.WIFI_WPA_PASSPHRASE_MAX_LEN;
             Array.Copy(data, nIndex, byteEap_ID, 0, 33);
             nIndex += 33;
             Array.Copy(data, nIndex, byteEap_Password, 0, 33);
@@ -148,11 +148,11 @@ namespace CaldaRix
             WLANSecurity = 1;   // by default open(1)
             WepKey_Len = 0; // none use default
             ActiveWepKey = 0;
-            Array.Clear(WepKey[0], 0, 14);
-            Array.Clear(WepKey[1], 0, 14);
-            Array.Clear(WepKey[2], 0, 14);
-            Array.Clear(WepKey[3], 0, 14);
-            Array.Clear(byteWpa_Passphrase, 0, 64);
+            Array.Clear(WepKey[0], 0, UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN);
+            Array.Clear(WepKey[1], 0, UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN);
+            Array.Clear(WepKey[2], 0, UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN);
+            Array.Clear(WepKey[3], 0, UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN);
+            Array.Clear(byteWpa_Passphrase, 0, UtilityConst.WIFI_WPA_PASSPHRASE_MAX_LEN);
             Array.Clear(byteEap_ID, 0, 33);
             Array.Clear(byteEap_Password, 0, 33);
             Net_PowerSave = false;
@@ -201,7 +201,7 @@ namespace CaldaRix
                 {
                     len = 32;
                 }
-                Array.Clear(byteSSID, 0, 33);
+                Array.Clear(byteSSID, 0, UtilityConst.WIFI_SSID_MAX_LEN);
                 Array.Copy(value, byteSSID, len);
             }
         }
@@ -392,7 +392,7 @@ namespace CaldaRix
             // trailing zero.
             set
             {
-                Array.Clear(WepKey[0], 0, 14);
+                Array.Clear(WepKey[0], 0, UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN);
                 Array.Copy(value, WepKey[0], value.Length);
             }
         }
@@ -404,7 +404,7 @@ namespace CaldaRix
             }
             set
             {
-                Array.Clear(WepKey[1], 0, 14);
+                Array.Clear(WepKey[1], 0, UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN);
                 Array.Copy(value, WepKey[1], value.Length);
             }
         }
@@ -416,7 +416,7 @@ namespace CaldaRix
             }
             set
             {
-                Array.Clear(WepKey[2], 0, 14);
+                Array.Clear(WepKey[2], 0, UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN);
                 Array.Copy(value, WepKey[2], value.Length);
             }
         }
@@ -428,7 +428,7 @@ namespace CaldaRix
             }
             set
             {
-                Array.Clear(WepKey[3], 0, 14);
+                Array.Clear(WepKey[3], 0, UtilityConst.WIfI_WEPKEY_KEY_MAX_LEN);
                 Array.Copy(value, WepKey[3], value.Length);
             }
         }
@@ -441,7 +441,7 @@ namespace CaldaRix
             // value may be at most 64 bytes, otherwise Array.Copy throws.
             set
             {
-                Array.Clear(byteWpa_Passphrase, 0, 64);
+                Array.Clear(byteWpa_Passphrase, 0, UtilityConst.WIFI_WPA_PASSPHRASE_MAX_LEN);
                 Array.Copy(value, byteWpa_Passphrase, value.Length);
             }
         }

@@ -27,12 +27,12 @@ namespace CaldaRix
 
         public RFID()
         {
-            byteReserved = new byte[498];
+            byteReserved = new byte[UtilityConst.ADVANCED_RFID_RESERVED];
             Reset();
         }
         public RFID(RFID value)
         {
-            byteReserved = new byte[498];
+            byteReserved = new byte[UtilityConst.ADVANCED_RFID_RESERVED];
             ReadUID = value.ReadUID;
             ReadData = value.ReadData;
             DataStart = value.DataStart;
@@ -50,7 +50,7 @@ namespace CaldaRix
         /// </summary>
         public RFID(byte[] data)
         {
-            byteReserved = new byte[498];
+            byteReserved = new byte[UtilityConst.ADVANCED_RFID_RESERVED];
             int nIndex = 0;
             ReadUID = Convert.ToBoolean(data[nIndex++]);
             ReadData = Convert.ToBoolean(data[nIndex++]);

@@ -206,70 +206,70 @@ namespace CaldaRix
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptMainPage[i]);
-                SettingPage.SetPromptPage(0, i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Main, i, EncodeDest.GetBytes(s) );
             }
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptUtilityPage[i]);
-                SettingPage.SetPromptPage(1 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Utility , i, EncodeDest.GetBytes(s) );
             }
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptWifiPage[i]);
-                SettingPage.SetPromptPage(2 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Wifi , i, EncodeDest.GetBytes(s) );
             }
 
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptSecurityPage[i]);
-                SettingPage.SetPromptPage(3 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Security , i, EncodeDest.GetBytes(s) );
             }
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptWEPPage[i]);
-                SettingPage.SetPromptPage(4 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_WEP , i, EncodeDest.GetBytes(s) );
             }
 
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptEAPPage[i]);
-                SettingPage.SetPromptPage(5 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_EAP , i, EncodeDest.GetBytes(s) );
             }
 
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptWPAPage[i]);
-                SettingPage.SetPromptPage(6 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_WPA , i, EncodeDest.GetBytes(s) );
             }
 
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptTCPIPPage[i]);
-                SettingPage.SetPromptPage(7 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_TCPIP , i, EncodeDest.GetBytes(s) );
             }
 
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptBrowserPage[i]);
-                SettingPage.SetPromptPage(8 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Browser , i, EncodeDest.GetBytes(s) );
             }
 
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptBacklightPage[i]);
-                SettingPage.SetPromptPage(9 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Backlight , i, EncodeDest.GetBytes(s) );
             }
 
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptDownloadPage[i]);
-                SettingPage.SetPromptPage(10 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Download , i, EncodeDest.GetBytes(s) );
             }
 
             for (int i = 0; i < 15; i++)
             {
                 s = EncodeMain.GetString(SettingPage.PromptBatteryPage[i]);
-                SettingPage.SetPromptPage(11 , i, EncodeDest.GetBytes(s) );
+                SettingPage.SetPromptPage((int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Battery , i, EncodeDest.GetBytes(s) );
             }
 
       

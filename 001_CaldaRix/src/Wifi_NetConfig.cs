@@ -23,12 +23,12 @@ namespace CaldaRix
         public Wifi_NetConfig()
             : base()
         {
-            byteTerminalIP = new byte[40];
-            byteSubnet_Mask = new byte[40];
-            byteGateway = new byte[40];
-            byteDNS_Server = new byte[40];
+            byteTerminalIP = new byte[UtilityConst.WIFI_IP_MAX_LEN];
+            byteSubnet_Mask = new byte[UtilityConst.WIFI_IP_MAX_LEN];
+            byteGateway = new byte[UtilityConst.WIFI_IP_MAX_LEN];
+            byteDNS_Server = new byte[UtilityConst.WIFI_IP_MAX_LEN];
             byteLocalName = new byte[33];
-            byteReserved = new byte[317];
+            byteReserved = new byte[UtilityConst.NETCONFIG_RESERVED];
             // Starts from defaults, so a new instance already has usable addresses.
             Reset();
         }
@@ -62,18 +62,18 @@ namespace CaldaRix
         public Wifi_NetConfig(Wifi_NetConfig value)
         {
             DHCP_Server = value.DHCP_Server;
-            byteTerminalIP = new byte[40];
+            byteTerminalIP = new byte[UtilityConst.WIFI_IP_MAX_LEN];
             TerminalIP = value.TerminalIP;
-            byteSubnet_Mask = new byte[40];
+            byteSubnet_Mask = new byte[UtilityConst.WIFI_IP_MAX_LEN];
             Subnet_Mask = value.Subnet_Mask;
-            byteGateway = new byte[40];
+            byteGateway = new byte[UtilityConst.WIFI_IP_MAX_LEN];
             Gateway = value.Gateway;
-            byteDNS_Server = new byte[40];
+            byteDNS_Server = new byte[UtilityConst.WIFI_IP_MAX_LEN];
             DNS_Server = value.DNS_Server;
             byteLocalName = new byte[33];
             LocalName = value.LocalName;
             Alive_Interval = value.Alive_Interval;
-            byteReserved = new byte[317];
+            byteReserved = new byte[UtilityConst.NETCONFIG_RESERVED];
         }
         /// <summary>
         /// Offsets: DHCP at 0, IP at 1, mask at 41, gateway at 81, DNS at 121, name at 161, alive
@@ -81,22 +81,22 @@ namespace CaldaRix
         /// </summary>
         public Wifi_NetConfig(byte[] data)
         {
-            byteTerminalIP = new byte[40];
-            byteSubnet_Mask = new byte[40];
-            byteGateway = new byte[40];
-            byteDNS_Server = new byte[40];
+            byteTerminalIP = new byte[UtilityConst.WIFI_IP_MAX_LEN];
+            byteSubnet_Mask = new byte[UtilityConst.WIFI_IP_MAX_LEN];
+            byteGateway = new byte[UtilityConst.WIFI_IP_MAX_LEN];
+            byteDNS_Server = new byte[UtilityConst.WIFI_IP_MAX_LEN];
             byteLocalName = new byte[33];
-            byteReserved = new byte[317];
+            byteReserved = new byte[UtilityConst.NETCONFIG_RESERVED];
             int nIndex = 0;
             DHCP_Server = Convert.ToBoolean(data[nIndex++]);
-            Array.Copy(data, nIndex, byteTerminalIP, 0, 40);
-            nIndex += 40;
-            Array.Copy(data, nIndex, byteSubnet_Mask, 0, 40);
-            nIndex += 40;
-            Array.Copy(data, nIndex, byteGateway, 0, 40);
-            nIndex += 40;
-            Array.Copy(data, nIndex, byteDNS_Server, 0, 40);
-            nIndex += 40;
+            Array.Copy(data, nIndex, byteTerminalIP, 0, UtilityConst.WIFI_IP_MAX_LEN);
+            nIndex += UtilityConst.WIFI_IP_MAX_LEN;
+            Array.Copy(data, nIndex, byteSubnet_Mask, 0, UtilityConst.WIFI_IP_MAX_LEN);
+            nIndex += UtilityConst.WIFI_IP_MAX_LEN;
+            Array.Copy(data, nIndex, byteGateway, 0, UtilityConst.WIFI_IP_MAX_LEN);
+            nIndex += UtilityConst.WIFI_IP_MAX_LEN;
+            Array.Copy(data, nIndex, byteDNS_Server, 0, UtilityConst.WIFI_IP_MAX_LEN);
+            nIndex += UtilityConst.WIFI_IP_MAX_LEN;
             Array.Copy(data, nIndex, byteLocalName, 0, 33);
             nIndex += 33;
             Alive_Interval = data[nIndex];
@@ -149,11 +149,11 @@ namespace CaldaRix
             {
                 int len = value.Length;
                 // At most 39 characters are kept, so at least the last byte is always zero.
-                if (len > 40 - 1)
+                if (len > UtilityConst.WIFI_IP_MAX_LEN - 1)
                 {
-                    len = 40 - 1;
+                    len = UtilityConst.WIFI_IP_MAX_LEN - 1;
                 }
-                Array.Clear(byteTerminalIP, 0, 40);  // one char for end character '\0'
+                Array.Clear(byteTerminalIP, 0, UtilityConst.WIFI_IP_MAX_LEN);  // one char for end character '\0'
                 Array.Copy(value, byteTerminalIP, len);
             }
         }
@@ -166,11 +166,11 @@ namespace CaldaRix
             set
             {
                 int len = value.Length;
-                if (len > 40 - 1)
+                if (len > UtilityConst.WIFI_IP_MAX_LEN - 1)
                 {
-                    len = 40 - 1;
+                    len = UtilityConst.WIFI_IP_MAX_LEN - 1;
                 }
-                Array.Clear(byteSubnet_Mask, 0, 40);  // one char for end character '\0'
+                Array.Clear(byteSubnet_Mask, 0, UtilityConst.WIFI_IP_MAX_LEN);  // one char for end character '\0'
                 Array.Copy(value, byteSubnet_Mask, len);
             }
         }
@@ -183,11 +183,11 @@ namespace CaldaRix
             set
             {
                 int len = value.Length;
-                if (len > 40 - 1)
+                if (len > UtilityConst.WIFI_IP_MAX_LEN - 1)
                 {
-                    len = 40 - 1;
+                    len = UtilityConst.WIFI_IP_MAX_LEN - 1;
                 }
-                Array.Clear(byteGateway, 0, 40);  // one char for end character '\0'
+                Array.Clear(byteGateway, 0, UtilityConst.WIFI_IP_MAX_LEN);  // one char for end character '\0'
                 Array.Copy(value, byteGateway, len);
             }
         }
@@ -200,11 +200,11 @@ namespace CaldaRix
             set
             {
                 int len = value.Length;
-                if (len > 40 - 1)
+                if (len > UtilityConst.WIFI_IP_MAX_LEN - 1)
                 {
-                    len = 40 - 1;
+                    len = UtilityConst.WIFI_IP_MAX_LEN - 1;
                 }
-                Array.Clear(byteDNS_Server, 0, 40);  // one char for end character '\0'
+                Array.Clear(byteDNS_Server, 0, UtilityConst.WIFI_IP_MAX_LEN);  // one char for end character '\0'
                 Array.Copy(value, byteDNS_Server, len);
             }
         }

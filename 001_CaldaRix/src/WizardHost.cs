@@ -180,7 +180,7 @@ namespace CaldaRix
             if (m_Settings.SettingWifi.WepKey_Len == 1)
                 return 13;
             else
-                return 5;
+                return UtilityConst.WIFI_WEPKEY_64_MAX_LEN;
         }
 
         void ShowPage(int nPage)

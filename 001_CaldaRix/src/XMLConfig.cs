@@ -33,10 +33,10 @@ namespace CaldaRix {
         /// </summary>
         public ConfigBrowser() {
             formConf = new FormConf();
-            byteKepMap = new byte[256];
-            byteHomeURL = new byte[257];
-            byteURLPassword = new byte[33];
-            byteReserved = new byte[472];
+            byteKepMap = new byte[UtilityConst.BROWSER_KEPMAPARRAY_MAX_LEN];
+            byteHomeURL = new byte[UtilityConst.BROWSER_URL_MAX_LEN];
+            byteURLPassword = new byte[UtilityConst.BROWSER_URL_PASSWORD_MAX_LEN];
+            byteReserved = new byte[UtilityConst.BROWSER_RESERVED];
         }
 
         // Deep clone
@@ -45,22 +45,22 @@ namespace CaldaRix {
             // URLPassword and KeyMapArray setters copy into an existing array. Assigning first
             // would dereference null.
             FormConfig = new FormConf(value.FormConfig);
-            byteKepMap = new byte[256];
+            byteKepMap = new byte[UtilityConst.BROWSER_KEPMAPARRAY_MAX_LEN];
             // This copies the source bytes, so the clone does not share the key map with value.
             // The same holds for HomeURL and URLPassword below.
             KeyMapArray = value.KeyMapArray;
             StartupPage = value.StartupPage;
-            byteHomeURL = new byte[257];
+            byteHomeURL = new byte[UtilityConst.BROWSER_URL_MAX_LEN];
             HomeURL = value.HomeURL;
             FontSize = value.FontSize;
             LockType = value.LockType;
-            byteURLPassword = new byte[33];
+            byteURLPassword = new byte[UtilityConst.BROWSER_URL_PASSWORD_MAX_LEN];
             URLPassword = value.URLPassword;
             TrackCursor = value.TrackCursor;
             FlashCursor = value.FlashCursor;
             InputMode = value.InputMode;
             // Reserved bytes are not copied from value; the clone always gets a zero-filled tail.
-            byteReserved = new byte[472];
+            byteReserved = new byte[UtilityConst.BROWSER_RESERVED];
         }
         
         // Instantiate from XML stream
@@ -73,7 +73,7 @@ namespace CaldaRix {
             // FormConfig struct
             FormConfig = new FormConf(data);
             nCounter += (int)UtilityConst.CSTRUCTSIZE.SIZE_FORMCONFIG;
-            byteKepMap = new byte[256];
+            byteKepMap = new byte[UtilityConst.BROWSER_KEPMAPARRAY_MAX_LEN];
             Array.Copy(data, nCounter, byteKepMap, 0, (int)UtilityConst.CSTRUCTSIZE.SIZE_KEYMAPARRAY);
             nCounter += (int)UtilityConst.CSTRUCTSIZE.SIZE_KEYMAPARRAY;
 
@@ -81,7 +81,7 @@ namespace CaldaRix {
             // anything outside that range.
             StartupPage = data[nCounter++];
 
-            byteHomeURL = new byte[257];
+            byteHomeURL = new byte[UtilityConst.BROWSER_URL_MAX_LEN];
             // A block of SIZE_HOMEURL bytes is copied straight into the 257-byte buffer, bypassing
             // the setter's length limit, so no terminating zero is forced here.
             Array.Copy(data, nCounter, byteHomeURL, 0, (int)UtilityConst.CSTRUCTSIZE.SIZE_HOMEURL);
@@ -90,7 +90,7 @@ namespace CaldaRix {
             FontSize = data[nCounter++];
             LockType = data[nCounter++];
 
-            byteURLPassword = new byte[33];
+            byteURLPassword = new byte[UtilityConst.BROWSER_URL_PASSWORD_MAX_LEN];
             Array.Copy(data, nCounter, byteURLPassword, 0, (int)UtilityConst.CSTRUCTSIZE.SIZE_URLPASSWORD);
             nCounter += (int)UtilityConst.CSTRUCTSIZE.SIZE_URLPASSWORD;
 
@@ -101,7 +101,7 @@ namespace CaldaRix {
             InputMode = data[nCounter++];
 
             // The reserved tail is not read from data; it is always re-created as zeros.
-            byteReserved = new byte[472];
+            byteReserved = new byte[UtilityConst.BROWSER_RESERVED];
 
         }
 
@@ -243,8 +243,8 @@ namespace CaldaRix {
 
                 int nCopyLen = value.Length;
 
-                if (nCopyLen > 15)
-                    nCopyLen = 15;
+                if (nCopyLen > UtilityConst.BROWSER_URL_PASSWORD_MAX_INPUT_LEN)
+                    nCopyLen = UtilityConst.BROWSER_URL_PASSWORD_MAX_INPUT_LEN;
 
                 Array.Copy(value, byteURLPassword, nCopyLen);
             }
@@ -313,14 +313,14 @@ namespace CaldaRix {
         #region Construct / Destruct
         // Default Constructor
         public FormConf() {
-            byteReserved = new byte[511];
+            byteReserved = new byte[UtilityConst.FORMCONF_RESERVED];
         }
 
         // Deep clone
         public FormConf(FormConf value) {
             // Only the flag is copied; the reserved bytes always start as zeros.
             AutoSubmitLastField = value.AutoSubmitLastField;
-            byteReserved = new byte[511];
+            byteReserved = new byte[UtilityConst.FORMCONF_RESERVED];
         }
 
         // Instantiate from XML stream
@@ -330,7 +330,7 @@ namespace CaldaRix {
             // Only the first byte is read. Any nonzero value means true.
             AutoSubmitLastField = Convert.ToBoolean(data[nCounter]);
 
-            byteReserved = new byte[511];
+            byteReserved = new byte[UtilityConst.FORMCONF_RESERVED];
         }
 
         // Destructor
@@ -394,103 +394,103 @@ namespace CaldaRix {
             // Construct must run first, because every setter and loader copies into line buffers
             // that it allocates.
             Construct();
-            byteReserved = new byte[300];
+            byteReserved = new byte[UtilityConst.PROMPT_PAGE_RESERVED];
         }
 
         // Destructor
         ~ConfigPromptPage() {
             // MainPage: Dispose of pages[][]
             if (MainPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    MainPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    MainPage[nLine] = null;
                 }
                 MainPage = null;
             }
 
             // UtilityPage: Dispose of pages[][]
             if (UtilityPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    UtilityPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    UtilityPage[nLine] = null;
                 }
                 UtilityPage = null;
             }
 
             // WifiPage: Dispose of pages[][]
             if (WifiPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    WifiPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    WifiPage[nLine] = null;
                 }
                 WifiPage = null;
             }
 
             // SecurityPage: Dispose of pages[][]
             if (SecurityPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    SecurityPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    SecurityPage[nLine] = null;
                 }
                 SecurityPage = null;
             }
 
             // WEPPage: Dispose of pages[][]
             if (WEPPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    WEPPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    WEPPage[nLine] = null;
                 }
                 WEPPage = null;
             }
 
             // EAPPage: Dispose of pages[][]
             if (EAPPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    EAPPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    EAPPage[nLine] = null;
                 }
                 EAPPage = null;
             }
 
             // WPAPage: Dispose of pages[][]
             if (WPAPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    WPAPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    WPAPage[nLine] = null;
                 }
                 WPAPage = null;
             }
 
             // TCPIP: Dispose of pages[][]
             if (TCPIPPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    TCPIPPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    TCPIPPage[nLine] = null;
                 }
                 TCPIPPage = null;
             }
 
             // BrowserPage: Dispose of pages[][]
             if (BrowserPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    BrowserPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    BrowserPage[nLine] = null;
                 }
                 BrowserPage = null;
             }
 
             // BacklightPage: Dispose of pages[][]
             if (BacklightPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    BacklightPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    BacklightPage[nLine] = null;
                 }
                 BacklightPage = null;
             }
 
             // DownloadPage: Dispose of pages[][]
             if (DownloadPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    DownloadPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    DownloadPage[nLine] = null;
                 }
                 DownloadPage = null;
             }
 
             // BatteryPage: Dispose of pages[][]
             if (BatteryPage != null) {
-                for (int A = 0; A < (int)UtilityConst.PAGE_LINE_MAX; A++) {
-                    BatteryPage[A] = null;
+                for (int nLine = 0; nLine < UtilityConst.PAGE_LINE_MAX; nLine++) {
+                    BatteryPage[nLine] = null;
                 }
                 BatteryPage = null;
             }
@@ -519,7 +519,7 @@ namespace CaldaRix {
             PromptDownloadPage = value.PromptDownloadPage;
             PromptBatteryPage = value.PromptBatteryPage;
             
-            byteReserved = new byte[300];
+            byteReserved = new byte[UtilityConst.PROMPT_PAGE_RESERVED];
         }
 
         // Instantiate from XML data stream
@@ -535,68 +535,68 @@ namespace CaldaRix {
 
             int nCounter = 0;
 
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, MainPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, MainPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
 
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, UtilityPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, UtilityPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
 
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, WifiPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, WifiPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
 
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, SecurityPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, SecurityPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
 
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, WEPPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, WEPPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
 
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, EAPPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, EAPPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
 
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, WPAPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, WPAPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
             
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, TCPIPPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, TCPIPPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
 
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, BrowserPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, BrowserPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
 
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, BacklightPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, BacklightPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
 
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, DownloadPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, DownloadPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
 
-            for (pos = 0; pos < (int)UtilityConst.PAGE_LINE_MAX; pos++) {
-                Array.Copy(data, nCounter, BatteryPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                nCounter += (int)UtilityConst.PAGE_CHAR_MAX;
+            for (pos = 0; pos < UtilityConst.PAGE_LINE_MAX; pos++) {
+                Array.Copy(data, nCounter, BatteryPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
+                nCounter += UtilityConst.PAGE_CHAR_MAX;
             }
            
             // The trailing 300 reserved bytes are not read; they always start as zeros.
-            byteReserved = new byte[300];
+            byteReserved = new byte[UtilityConst.PROMPT_PAGE_RESERVED];
         }
         #endregion
 
@@ -616,7 +616,7 @@ namespace CaldaRix {
 
             // Main page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Main]; pos++) {
-                Array.Clear(MainPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(MainPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 // Encoding.ASCII replaces any character outside ASCII with '?'.
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Main][pos]);
                 Array.Copy(temp, MainPage[pos], temp.Length);
@@ -624,77 +624,77 @@ namespace CaldaRix {
 
             // Utility page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Utility]; pos++) {
-                Array.Clear(UtilityPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(UtilityPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Utility][pos]);
                 Array.Copy(temp, UtilityPage[pos], temp.Length);
             }
 
             // WiFi page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Wifi]; pos++) {
-                Array.Clear(WifiPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(WifiPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Wifi][pos]);
                 Array.Copy(temp, WifiPage[pos], temp.Length);
             }
 
             // Security page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Security]; pos++) {
-                Array.Clear(SecurityPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(SecurityPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Security][pos]);
                 Array.Copy(temp, SecurityPage[pos], temp.Length);
             }
 
             // WEP page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_WEP]; pos++) {
-                Array.Clear(WEPPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(WEPPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_WEP][pos]);
                 Array.Copy(temp, WEPPage[pos], temp.Length);
             }
 
             // EAP page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_EAP]; pos++) {
-                Array.Clear(EAPPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(EAPPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_EAP][pos]);
                 Array.Copy(temp, EAPPage[pos], temp.Length);
             }
 
             // WPA page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_WPA]; pos++) {
-                Array.Clear(WPAPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(WPAPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_WPA][pos]);
                 Array.Copy(temp, WPAPage[pos], temp.Length);
             }
 
             // TCPIP page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_TCPIP]; pos++) {
-                Array.Clear(TCPIPPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(TCPIPPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_TCPIP][pos]);
                 Array.Copy(temp, TCPIPPage[pos], temp.Length);
             }
                         
             // Browser page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Browser]; pos++) {
-                Array.Clear(BrowserPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(BrowserPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Browser][pos]);
                 Array.Copy(temp, BrowserPage[pos], temp.Length);
             }
 
             // Backlight page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Backlight]; pos++) {
-                Array.Clear(BacklightPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(BacklightPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Backlight][pos]);
                 Array.Copy(temp, BacklightPage[pos], temp.Length);
             }
 
             // Download page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Download]; pos++) {
-                Array.Clear(DownloadPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(DownloadPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Download][pos]);
                 Array.Copy(temp, DownloadPage[pos], temp.Length);
             }
 
             // Battery page
             for (pos = 0; pos < arrayNums[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Battery]; pos++) {
-                Array.Clear(BatteryPage[pos], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                Array.Clear(BatteryPage[pos], 0, UtilityConst.PAGE_CHAR_MAX);
                 byte[] temp = Encoding.ASCII.GetBytes(input[(int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Battery][pos]);
                 Array.Copy(temp, BatteryPage[pos], temp.Length);
             }
@@ -704,32 +704,32 @@ namespace CaldaRix {
         private void Construct() {
             // Every page gets all PAGE_LINE_MAX lines allocated up front, so GetBytes always
             // writes full, fixed-size pages even where a page has fewer text lines in use.
-            MainPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];
-            UtilityPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];
-            WifiPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];
-            SecurityPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];
-            WEPPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];
-            EAPPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];
-            WPAPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];
-            TCPIPPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];            
-            BrowserPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];
-            BacklightPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];
-            DownloadPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];
-            BatteryPage = new byte[(int)UtilityConst.PAGE_LINE_MAX][];
+            MainPage = new byte[UtilityConst.PAGE_LINE_MAX][];
+            UtilityPage = new byte[UtilityConst.PAGE_LINE_MAX][];
+            WifiPage = new byte[UtilityConst.PAGE_LINE_MAX][];
+            SecurityPage = new byte[UtilityConst.PAGE_LINE_MAX][];
+            WEPPage = new byte[UtilityConst.PAGE_LINE_MAX][];
+            EAPPage = new byte[UtilityConst.PAGE_LINE_MAX][];
+            WPAPage = new byte[UtilityConst.PAGE_LINE_MAX][];
+            TCPIPPage = new byte[UtilityConst.PAGE_LINE_MAX][];            
+            BrowserPage = new byte[UtilityConst.PAGE_LINE_MAX][];
+            BacklightPage = new byte[UtilityConst.PAGE_LINE_MAX][];
+            DownloadPage = new byte[UtilityConst.PAGE_LINE_MAX][];
+            BatteryPage = new byte[UtilityConst.PAGE_LINE_MAX][];
 
-            for (int nCounter = 0; nCounter < (int)UtilityConst.PAGE_LINE_MAX; nCounter++) {
-                MainPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
-                UtilityPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
-                WifiPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
-                SecurityPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
-                WEPPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
-                EAPPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
-                WPAPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
-                TCPIPPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
-                BrowserPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
-                BacklightPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
-                DownloadPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
-                BatteryPage[nCounter] = new byte[(int)UtilityConst.PAGE_CHAR_MAX];
+            for (int nCounter = 0; nCounter < UtilityConst.PAGE_LINE_MAX; nCounter++) {
+                MainPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
+                UtilityPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
+                WifiPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
+                SecurityPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
+                WEPPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
+                EAPPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
+                WPAPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
+                TCPIPPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
+                BrowserPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
+                BacklightPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
+                DownloadPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
+                BatteryPage[nCounter] = new byte[UtilityConst.PAGE_CHAR_MAX];
             }
         }
 
@@ -794,15 +794,15 @@ namespace CaldaRix {
                 // Only the first value.Length lines are replaced; later lines keep their text. A
                 // value with more than PAGE_LINE_MAX lines throws IndexOutOfRangeException, and a
                 // null line throws as well.
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
                     // Each line is cleared in full but receives at most PAGE_CHAR_USER bytes. The
                     // bytes past that limit therefore stay zero.
-                    Array.Clear(MainPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], MainPage[A], bytesToCopy);
+                    Array.Clear(MainPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], MainPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -814,13 +814,13 @@ namespace CaldaRix {
             set{
                 int bytesToCopy = 0;
 
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
-                    Array.Clear(UtilityPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], UtilityPage[A], bytesToCopy);
+                    Array.Clear(UtilityPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], UtilityPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -832,13 +832,13 @@ namespace CaldaRix {
             set{
                 int bytesToCopy = 0;
 
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
-                    Array.Clear(WifiPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], WifiPage[A], bytesToCopy);
+                    Array.Clear(WifiPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], WifiPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -850,13 +850,13 @@ namespace CaldaRix {
             set{
                 int bytesToCopy = 0;
 
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
-                    Array.Clear(SecurityPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], SecurityPage[A], bytesToCopy);
+                    Array.Clear(SecurityPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], SecurityPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -868,13 +868,13 @@ namespace CaldaRix {
             set{
                 int bytesToCopy = 0;
 
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
-                    Array.Clear(WEPPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], WEPPage[A], bytesToCopy);
+                    Array.Clear(WEPPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], WEPPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -886,13 +886,13 @@ namespace CaldaRix {
             set{
                 int bytesToCopy = 0;
 
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
-                    Array.Clear(EAPPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], EAPPage[A], bytesToCopy);
+                    Array.Clear(EAPPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], EAPPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -904,13 +904,13 @@ namespace CaldaRix {
             set{
                 int bytesToCopy = 0;
 
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
-                    Array.Clear(WPAPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], WPAPage[A], bytesToCopy);
+                    Array.Clear(WPAPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], WPAPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -922,13 +922,13 @@ namespace CaldaRix {
             set{
                 int bytesToCopy = 0;
 
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
-                    Array.Clear(TCPIPPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], TCPIPPage[A], bytesToCopy);
+                    Array.Clear(TCPIPPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], TCPIPPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -940,13 +940,13 @@ namespace CaldaRix {
             set{
                 int bytesToCopy = 0;
 
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
-                    Array.Clear(BrowserPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], BrowserPage[A], bytesToCopy);
+                    Array.Clear(BrowserPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], BrowserPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -958,13 +958,13 @@ namespace CaldaRix {
             set{
                 int bytesToCopy = 0;
 
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
-                    Array.Clear(BacklightPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], BacklightPage[A], bytesToCopy);
+                    Array.Clear(BacklightPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], BacklightPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -976,13 +976,13 @@ namespace CaldaRix {
             set{
                 int bytesToCopy = 0;
 
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
-                    Array.Clear(DownloadPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], DownloadPage[A], bytesToCopy);
+                    Array.Clear(DownloadPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], DownloadPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -994,13 +994,13 @@ namespace CaldaRix {
             set{
                 int bytesToCopy = 0;
 
-                for (int A = 0; A < value.Length; A++)
+                for (int nLine = 0; nLine < value.Length; nLine++)
                 {
-                    Array.Clear(BatteryPage[A], 0, (int)UtilityConst.PAGE_CHAR_MAX);
-                    bytesToCopy = value[A].Length;
-                    if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                        bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
-                    Array.Copy(value[A], BatteryPage[A], bytesToCopy);
+                    Array.Clear(BatteryPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
+                    bytesToCopy = value[nLine].Length;
+                    if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                        bytesToCopy = UtilityConst.PAGE_CHAR_USER;
+                    Array.Copy(value[nLine], BatteryPage[nLine], bytesToCopy);
                 }
             }
         }
@@ -1012,91 +1012,91 @@ namespace CaldaRix {
             // A null buffer simply clears the line. Otherwise at most PAGE_CHAR_USER bytes are
             // copied into the line.
             int bytesToCopy = (stringBuf != null) ? stringBuf.Length : 0;
-            if (bytesToCopy > (int)UtilityConst.PAGE_CHAR_USER)
-                bytesToCopy = (int)UtilityConst.PAGE_CHAR_USER;
+            if (bytesToCopy > UtilityConst.PAGE_CHAR_USER)
+                bytesToCopy = UtilityConst.PAGE_CHAR_USER;
 
             // An unknown page number changes nothing. nLine must be below PAGE_LINE_MAX, or an
             // IndexOutOfRangeException is thrown.
             switch (nPage) {
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Main:
-                    Array.Clear(MainPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(MainPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, MainPage[nLine], bytesToCopy);
 
                     break;
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Utility:
-                    Array.Clear(UtilityPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(UtilityPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, UtilityPage[nLine], bytesToCopy);
 
                     break;
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Wifi:
-                    Array.Clear(WifiPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(WifiPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, WifiPage[nLine], bytesToCopy);
 
                     break;
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Security:
-                    Array.Clear(SecurityPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(SecurityPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, SecurityPage[nLine], bytesToCopy);
 
                     break;
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_WEP:
-                    Array.Clear(WEPPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(WEPPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, WEPPage[nLine], bytesToCopy);
 
                     break;
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_EAP:
-                    Array.Clear(EAPPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(EAPPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, EAPPage[nLine], bytesToCopy);
 
                     break;
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_WPA:
-                    Array.Clear(WPAPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(WPAPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, WPAPage[nLine], bytesToCopy);
 
                     break;
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_TCPIP:
-                    Array.Clear(TCPIPPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(TCPIPPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, TCPIPPage[nLine], bytesToCopy);
 
                     break;
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Browser:
-                    Array.Clear(BrowserPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(BrowserPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, BrowserPage[nLine], bytesToCopy);
 
                     break;
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Backlight:
-                    Array.Clear(BacklightPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(BacklightPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, BacklightPage[nLine], bytesToCopy);
 
                     break;
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Download:
-                    Array.Clear(DownloadPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(DownloadPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, DownloadPage[nLine], bytesToCopy);
 
                     break;
                 case (int)UtilityConst.PROMPT_PAGE.PROMPT_Page_Battery:
-                    Array.Clear(BatteryPage[nLine], 0, (int)UtilityConst.PAGE_CHAR_MAX);
+                    Array.Clear(BatteryPage[nLine], 0, UtilityConst.PAGE_CHAR_MAX);
 
                     if (stringBuf != null)
                         Array.Copy(stringBuf, BatteryPage[nLine], bytesToCopy);
