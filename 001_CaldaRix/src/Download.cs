@@ -930,12 +930,11 @@ namespace CaldaRix
         private bool SetIRCradle()
         {
             byte[] ch = { 0x07 };
-            int rates = 115200;
 
             serialPort1.DtrEnable = true;
             // The port is probed first at 115200 and then at the other rates. The cradle is
             // reprogrammed from whichever rate answers.
-            if (TestIR(rates) == false)
+            if (TestIR(115200) == false)
             {
                 if (TestIR(9600))
                 {

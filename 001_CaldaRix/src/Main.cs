@@ -894,7 +894,7 @@ namespace CaldaRix
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The encoding is reset to 0 whenever the window closes, by any route.
-            Utility.SaveEncoding(0);
+            Utility.SaveEncoding((int)UtilityConst.Encoding_Enum.EMULATION_LANG_EN);
         }
 
         private void Preference_Click(object sender, EventArgs e)
