@@ -1935,7 +1935,7 @@ namespace CaldaRix
 				// loop position. The table for the current keypad type must therefore only hold
 				// indices that fall inside KeyMapArray.
 				int iMapKeyValue = setting.SettingBrowser.KeyMapArray[arrKeyItem[i].Index];
-				bool isSwitchKey = terminal.RFIDEnable && setting.SettingRFID.WorkMode != 1 && (arrKeyItem[i].Index == setting.SettingRFID.SwitchKey);
+				bool isSwitchKey = setting.SettingRFID.IsSwitchKey(terminal, arrKeyItem[i].Index);
 
 				// The key chosen as the RFID switch key in toggle mode is listed under the first
 				// hot-key name, whatever its entry in KeyMapArray holds. This matches the RFID

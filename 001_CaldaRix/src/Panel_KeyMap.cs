@@ -1550,7 +1550,7 @@ namespace CaldaRix
 				// The setting is read through the table entry's Index, not the row number, so rows
 				// and array slots need not line up.
 				Int32 value = IBaseSettings.SettingBrowser.KeyMapArray[table[i].Index];
-				Boolean isHotKey = IBaseTerminal.RFIDEnable && IBaseSettings.SettingRFID.WorkMode != 1 && table[i].Index == IBaseSettings.SettingRFID.SwitchKey;
+				Boolean isHotKey = IBaseSettings.SettingRFID.IsSwitchKey(IBaseTerminal, table[i].Index);
 				
 				// キー名
 				tmpKeyLabel = Label_Key_Name + (i + 1).ToString();

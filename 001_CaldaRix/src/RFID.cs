@@ -228,5 +228,14 @@ namespace CaldaRix
                 byteReadMode = value;
             }
         }
+
+        /// <summary>
+        /// A key is the switch key only on a terminal with RFID and in toggle mode (WorkMode 0;
+        /// hybrid, 1, has none). The key map tab and the main tree both ask this.
+        /// </summary>
+        public bool IsSwitchKey(TerminalBase terminal, int key)
+        {
+            return terminal.RFIDEnable && byteWorkMode != 1 && key == nSwitchKey;
+        }
     }
 }
